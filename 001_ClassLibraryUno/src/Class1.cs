@@ -1,0 +1,9 @@
+using System.Xml;
+
+namespace ClassLibraryUno
+{
+    public class Class1
+    {
+        XmlWriterSettings _xmlWriterSettings;
+    }
+}

@@ -1,0 +1,133 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+
+namespace ClassLibraryUno.__Resources
+{
+	internal class _StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_StandardStylesRDSC5
+	{
+		/// <remarks>Returns the root element of the Xaml template instance</remarks>
+		public global::Android.Views.View Build()
+		{
+			var nameScope = new global::Windows.UI.Xaml.NameScope();
+			var root = new global::Windows.UI.Xaml.Controls.Grid()
+				{
+					Height = 110d,
+					Margin = new global::Windows.UI.Xaml.Thickness(6d),
+					ColumnDefinitions =
+					{
+						new global::Windows.UI.Xaml.Controls.ColumnDefinition()
+						{
+							Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Auto),
+						}
+						,
+						new global::Windows.UI.Xaml.Controls.ColumnDefinition()
+						{
+							Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star),
+						}
+						,
+					}
+					,
+					Children =
+					{
+						global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+							new global::Windows.UI.Xaml.Controls.Border()
+							{
+								Width = 110d,
+								Height = 110d,
+								Child = global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(new global::Windows.UI.Xaml.Controls.Image()
+								{
+									Stretch = global::Windows.UI.Xaml.Media.Stretch.UniformToFill,
+								}
+								,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler10((c136) =>
+								{
+									c136.SetBinding(global::Windows.UI.Xaml.Controls.Image.SourceProperty, new global::Windows.UI.Xaml.Data.Binding()
+									{
+										Path = new global::Windows.UI.Xaml.PropertyPath("Image"),
+									}
+									);
+									c136.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, new global::Windows.UI.Xaml.Data.Binding()
+									{
+										Path = new global::Windows.UI.Xaml.PropertyPath("Title"),
+									}
+									);
+								}
+																									))
+								,
+							}
+							,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler11((c137) =>
+							{
+								c137.Background = (global::Windows.UI.Xaml.Media.Brush)Uno.UI.GlobalStaticResources.ListViewItemPlaceholderBackgroundThemeBrush;
+							}
+																								)),
+						global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+							new global::Windows.UI.Xaml.Controls.StackPanel()
+							{
+								VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top,
+								Margin = new global::Windows.UI.Xaml.Thickness(10d,0d,0d,0d),
+								Children =
+								{
+									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+										new global::Windows.UI.Xaml.Controls.TextBlock()
+										{
+											Style = GlobalStaticResources.TitleTextStyle,
+											TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
+										}
+										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c140) =>
+										{
+											c140.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
+											{
+												Path = new global::Windows.UI.Xaml.PropertyPath("Title"),
+											}
+											);
+										}
+										)),
+									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+										new global::Windows.UI.Xaml.Controls.TextBlock()
+										{
+											Style = GlobalStaticResources.CaptionTextStyle,
+											TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
+										}
+										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c142) =>
+										{
+											c142.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
+											{
+												Path = new global::Windows.UI.Xaml.PropertyPath("Subtitle"),
+											}
+											);
+										}
+										)),
+									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+										new global::Windows.UI.Xaml.Controls.TextBlock()
+										{
+											Style = GlobalStaticResources.BodyTextStyle,
+											MaxHeight = 60d,
+										}
+										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c144) =>
+										{
+											c144.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
+											{
+												Path = new global::Windows.UI.Xaml.PropertyPath("Description"),
+											}
+											);
+										}
+										)),
+								}
+								,
+							}
+							,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler12((c145) =>
+							{
+								global::Windows.UI.Xaml.Controls.Grid.SetColumn(c145, 1);
+							}
+																								)),
+					}
+				};
+			global::Windows.UI.Xaml.DependencyObject scopeOwner = root;
+			if (scopeOwner != null)
+			{
+				global::Windows.UI.Xaml.NameScope.SetNameScope(scopeOwner, nameScope);
+			}
+			return root;
+		}
+	}
+}

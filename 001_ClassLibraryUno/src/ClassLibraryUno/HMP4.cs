@@ -1,0 +1,11 @@
+namespace ClassLibraryUno
+{
+    public class HMP4
+    {
+        public HMP4()
+        {
+        }
+
+    }       // class HMP4
+            //-----------------------------------------------------------------------------
+}       // mamespace

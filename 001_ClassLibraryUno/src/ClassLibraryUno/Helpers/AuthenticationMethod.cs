@@ -1,0 +1,9 @@
+namespace ClassLibraryUno
+{
+    public enum AuthenticationMethod
+    {
+        None,
+        Basic,
+        Digest
+    }
+}

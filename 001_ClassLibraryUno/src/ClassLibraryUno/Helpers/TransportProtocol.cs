@@ -1,0 +1,9 @@
+namespace ClassLibraryUno
+{
+    public enum TransportProtocol
+    {
+        HTTP,
+        TCP,
+        UDP,
+    }
+}

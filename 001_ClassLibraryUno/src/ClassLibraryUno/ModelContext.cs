@@ -1,0 +1,10 @@
+namespace ClassLibraryUno
+{
+    public enum ActionState
+    {
+        Pending,
+        Completed,
+        Declined,
+        Later,
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;    // for Task
+using CoreDispatcher =  Windows.UI.Core.CoreDispatcher;
+
+using ClassLibraryUno.ServiceReferenceONVIF;
+
+namespace ClassLibraryUno.QUATANO
+{
+    public class ONVIFSearchClientUtility
+    {
+        public static async Task<RecordingInformation[]> FindRecordings(
+            CoreDispatcher dispatcher,
+            ONVIFDevice od,
+            string UserName,
+            string Password,
+            DateTime dt
+        )
+        {
+            RecordingInformation[] aRI = null;
+            try
+            {
+                SearchPortClient spc = new SearchPortClient(
+                    od.sSearchServiceXAddr,
+                    UserName,
+                    Password,
+                    dt
+                );
+                await spc.GetRecordingSummaryAsync();
+                SearchScope ss = new SearchScope();
+                SearchScope scope = null;
+                string sSR =
+                await spc.FindRecordingsAsync(
+                            new FindRecordingsRequest(scope, int.MaxValue, "PT1M")
+                        );
+                bool bKeepAlive =
+                    string.IsNullOrEmpty(sSR);
+            }
+            catch (Exception ex)
+            {
+                Utility.ShowMessageAsync(dispatcher,"An error occurred. Please report this. Error: " + ex.Message);
+                Utility.LogMessageJsonExAsynch("Exception from FindRecordings():", ex);
+            }
+            return aRI;
+        }
+
+    }
+}

@@ -1,0 +1,26 @@
+using Windows.UI.Xaml;
+using Uno.UI.DataBinding;
+namespace Trial_Simulator.Droid
+{
+	internal static class MetadataBuilder_693
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		internal static global::Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var b = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(Windows.UI.Xaml.Media.Animation.ReorderThemeTransition));
+			MetadataBuilder_633.Build(b);
+			if(parent == null)
+			{
+				b.AddActivator(new ActivatorDelegate(CreateInstance));
+			}
+			return b;
+		}
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Media.Animation.ReorderThemeTransition();
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace Trial_Simulator.Droid
+{
+	using Uno.UI.DataBinding;
+
+	internal static partial class MetadataBuilder_238
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(parent: null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Automation.Peers.ComboBoxItemAutomationPeer));
+
+			global::Trial_Simulator.Droid.MetadataBuilder_075.Build(bindableType);
+
+			return bindableType;
+		}
+	}
+}

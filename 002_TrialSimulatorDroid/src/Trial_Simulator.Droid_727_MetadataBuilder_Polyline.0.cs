@@ -1,0 +1,37 @@
+using Windows.UI.Xaml.Data;
+using Uno.UI.DataBinding;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Media;
+using Trial_Simulator;
+
+namespace Trial_Simulator.Droid
+{
+	/// <summary>
+	/// MetadataBuilder extensions for Windows.UI.Xaml.Shapes.Polyline
+	/// </summary>
+	internal static class MetadataBuilder_727
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(307, typeof (global::Windows.UI.Xaml.Shapes.Polyline));
+			global::Trial_Simulator.Droid.MetadataBuilder_722.Build(builder);
+			if (parent == null)
+			{
+				builder.AddActivator(() => CreateInstance());
+			}
+			builder.AddProperty("FillRule", typeof(global::Windows.UI.Xaml.Media.FillRule), (instance, precedence) => instance.GetValue(global::Windows.UI.Xaml.Shapes.Polyline.FillRuleProperty, precedence), (instance, value, precedence) => instance.SetValue(global::Windows.UI.Xaml.Shapes.Polyline.FillRuleProperty, value, precedence));
+			builder.AddProperty("Points", typeof(global::Windows.UI.Xaml.Media.PointCollection), (instance, precedence) => instance.GetValue(global::Windows.UI.Xaml.Shapes.Polyline.PointsProperty, precedence), (instance, value, precedence) => instance.SetValue(global::Windows.UI.Xaml.Shapes.Polyline.PointsProperty, value, precedence));
+
+			return builder;
+			object CreateInstance()
+			{
+				return new global::Windows.UI.Xaml.Shapes.Polyline();
+			}
+		}
+	}
+}

@@ -1,0 +1,45 @@
+namespace Trial_Simulator.Droid
+{
+	#pragma warning disable 114 // new keyword hiding
+	#pragma warning disable 108 // new keyword hiding
+	internal static class MetadataBuilder_082
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType( 346, typeof(global::Windows.UI.Xaml.Controls.ContentDialog));
+			MetadataBuilder_003.Build(type);
+			if(parent == null)
+			{
+				type.AddActivator(new global::Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+			}
+
+			type.AddProperty("FullSizeDesired", typeof(bool), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.FullSizeDesiredProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.FullSizeDesiredProperty, value, precedence));
+			type.AddProperty("IsPrimaryButtonEnabled", typeof(bool), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.IsPrimaryButtonEnabledProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.IsPrimaryButtonEnabledProperty, value, precedence));
+			type.AddProperty("IsSecondaryButtonEnabled", typeof(bool), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.IsSecondaryButtonEnabledProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.IsSecondaryButtonEnabledProperty, value, precedence));
+			type.AddProperty("PrimaryButtonCommandParameter", typeof(object), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.PrimaryButtonCommandParameterProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.PrimaryButtonCommandParameterProperty, value, precedence));
+			type.AddProperty("PrimaryButtonCommand", typeof(global::System.Windows.Input.ICommand), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.PrimaryButtonCommandProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.PrimaryButtonCommandProperty, value, precedence));
+			type.AddProperty("PrimaryButtonText", typeof(string), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.PrimaryButtonTextProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.PrimaryButtonTextProperty, value, precedence));
+			type.AddProperty("SecondaryButtonCommandParameter", typeof(object), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.SecondaryButtonCommandParameterProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.SecondaryButtonCommandParameterProperty, value, precedence));
+			type.AddProperty("SecondaryButtonCommand", typeof(global::System.Windows.Input.ICommand), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.SecondaryButtonCommandProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.SecondaryButtonCommandProperty, value, precedence));
+			type.AddProperty("SecondaryButtonText", typeof(string), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.SecondaryButtonTextProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.SecondaryButtonTextProperty, value, precedence));
+			type.AddProperty("Title", typeof(object), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.TitleProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.TitleProperty, value, precedence));
+			type.AddProperty("TitleTemplate", typeof(global::Windows.UI.Xaml.DataTemplate), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.TitleTemplateProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.TitleTemplateProperty, value, precedence));
+			type.AddProperty("CloseButtonCommandParameter", typeof(object), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.CloseButtonCommandParameterProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.CloseButtonCommandParameterProperty, value, precedence));
+			type.AddProperty("CloseButtonCommand", typeof(global::System.Windows.Input.ICommand), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.CloseButtonCommandProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.CloseButtonCommandProperty, value, precedence));
+			type.AddProperty("CloseButtonStyle", typeof(global::Windows.UI.Xaml.Style), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.CloseButtonStyleProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.CloseButtonStyleProperty, value, precedence));
+			type.AddProperty("CloseButtonText", typeof(string), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.CloseButtonTextProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.CloseButtonTextProperty, value, precedence));
+			type.AddProperty("DefaultButton", typeof(global::Windows.UI.Xaml.Controls.ContentDialogButton), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.DefaultButtonProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.DefaultButtonProperty, value, precedence));
+			type.AddProperty("PrimaryButtonStyle", typeof(global::Windows.UI.Xaml.Style), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.PrimaryButtonStyleProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.PrimaryButtonStyleProperty, value, precedence));
+			type.AddProperty("SecondaryButtonStyle", typeof(global::Windows.UI.Xaml.Style), (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.SecondaryButtonStyleProperty, precedence), (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentDialog.SecondaryButtonStyleProperty, value, precedence));
+
+			return type;
+		}
+
+		static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.ContentDialog();
+		}
+	}
+}

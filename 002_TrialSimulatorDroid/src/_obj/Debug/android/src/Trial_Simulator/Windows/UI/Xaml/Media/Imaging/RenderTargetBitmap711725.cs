@@ -1,0 +1,54 @@
+using Uno.UI.DataBinding;
+using Windows.UI.Xaml;
+
+#pragma warning disable 109 // new keyword not required
+namespace Trial_Simulator.Droid
+{
+	internal static class MetadataBuilder_710
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var builder = parent ?? new Uno.UI.DataBinding.BindableType(8, typeof (global::Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap));
+			Trial_Simulator.Droid.MetadataBuilder_604
+				.Build(builder);
+			if (parent == null)
+			{
+				builder.AddActivator( new ActivatorDelegate(CreateInstance));
+			}
+			builder.AddProperty("PixelHeight", typeof(int), new PropertyGetterHandler(GetPixelHeight), new PropertySetterHandler(SetPixelHeight));
+			builder.AddProperty("PixelWidth", typeof(int), new PropertyGetterHandler(GetPixelWidth), new PropertySetterHandler(SetPixelWidth));
+			return builder;
+		}
+
+
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap();
+		}
+
+		private static object GetPixelHeight(object instance, DependencyPropertyValuePrecedences? precedence)
+		{
+			return instance.GetValue(global::Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap.PixelHeightProperty, precedence);
+		}
+
+		private static void SetPixelHeight(object instance, object value, DependencyPropertyValuePrecedences? precedence)
+		{
+			instance.SetValue(global::Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap.PixelHeightProperty, value, precedence);
+		}
+
+		private static object GetPixelWidth(object instance, DependencyPropertyValuePrecedences? precedence)
+		{
+			return instance.GetValue(global::Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap.PixelWidthProperty, precedence);
+		}
+
+		private static void SetPixelWidth(object instance, object value, DependencyPropertyValuePrecedences? precedence)
+		{
+			instance.SetValue(global::Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap.PixelWidthProperty, value, precedence);
+		}
+	}
+}
