@@ -32,6 +32,7 @@ namespace ClassLibraryUno
                 while ((this.Count == 0 || iRead == this.abBuffer.Length) && CanRead)
                 {
                     iRead = br.Read(this.abBuffer, 0, this.abBuffer.Length);
+                    if (iRead == 0) break;
                     if (iRead != 0)
                     {
                         for (int j = 0; j < iRead; j++)
