@@ -441,7 +441,7 @@ namespace ClassLibraryUno
                     //Read to the end of buffer.
                     listData.Capacity = listData.Count + iEndReadingIndex;
                     int iFreeMemoryUntilBufferEnd = abBuffer.Length - _iReadStartIndex;
-                    if (iEndReadingIndex > iFreeMemoryUntilBufferEnd)
+                    if (iEndReadingIndex >= iFreeMemoryUntilBufferEnd)
                     {
                         for (int i = _iReadStartIndex; i < abBuffer.Length; i++)
                         {

@@ -583,8 +583,6 @@ namespace ClassLibraryUno
                     {
                         Value = (T)settings.Values[sKey];
                     }
-
-                    Value = (T)settings.Values[sKey];
                 }
             }
             catch (Exception ex)
@@ -943,7 +941,7 @@ namespace ClassLibraryUno
                     sNC = BitConverter.ToString(PCLUtility.GetByteArrayBigEndian(nc));
                     sNC = sNC.Replace("-", string.Empty);
 
-                    sResponse = MD5Core.GetHashString(sA1 + ":" + _sNonce + ":" + sNC + ":" + sCnonce + ":" + qop + ":" + sA2);
+                    sResponse = MD5Core.GetHashString(sA1 + ":" + _sNonce + ":" + sNC + ":" + sCnonce + ":" + qop + ":" + sA2).ToLower();
                 }
                 catch (Exception ex)
                 {
@@ -1332,8 +1330,8 @@ namespace ClassLibraryUno
                     HttpClient httpConnectClient = new HttpClient();
                     httpConnectClient.DefaultRequestHeaders.Add("Accept", "application/json;odata=verbose");
                     httpConnectClient.DefaultRequestHeaders.Add("password", "<service-password>");
-                    string sWebServiceUri = "https://www.app-service.example/WcfDataServicePM.svc";
-                    sWebServiceUri += @"/tblAppAnnouncements?$filter=Time gt datetimeoffset'" + dtLimit.ToString("yyyy-MM-ddTHH:mm:ssZ") + "' and RecordID gt " + iLastAnnouncementRecordID.ToString() + " and ApplicationName eq '" + Uri.EscapeDataString((sAppInfo ?? string.Empty).Replace("'", "''")) + "'&$orderby=Time";
+                    string sWebServiceUri = PCLUtility.sIPGALTATIXURLBase + "/WcfDataServicePM.svc";
+                    sWebServiceUri += @"/tblAppAnnouncements?$filter=Time gt datetimeoffset'" + dtLimit.UtcDateTime.ToString("yyyy-MM-ddTHH:mm:ssZ") + "' and RecordID gt " + iLastAnnouncementRecordID.ToString() + " and ApplicationName eq '" + Uri.EscapeDataString((sAppInfo ?? string.Empty).Replace("'", "''")) + "'&$orderby=Time";
                     var jsonFollows = Newtonsoft.Json.Linq.JObject.Parse(await httpConnectClient.GetStringAsync(sWebServiceUri));
                     var queryResultfromdb = new List<ClassLibraryUno.Models.tblAppAnnouncement>();
                     foreach (Newtonsoft.Json.Linq.JObject exam in jsonFollows.First.First)
@@ -2442,7 +2440,7 @@ namespace ClassLibraryUno
         {
             byte[] ab = new byte[iLength];
             await stream.ReadAsync(ab, 0, ab.Length);
-            return BitConverter.ToString(ab);
+            return Encoding.ASCII.GetString(ab);
         }
 
         public static async Task WriteUintLittleEndianAsync(Stream stream, uint ui)

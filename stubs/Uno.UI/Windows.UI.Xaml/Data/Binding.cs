@@ -7,8 +7,8 @@ namespace Windows.UI.Xaml.Data
 
 	public interface IValueConverter
 	{
-		object Convert(object value, System.Type targetType, object parameter, string language);
-		object ConvertBack(object value, System.Type targetType, object parameter, string language);
+		object Convert(object value, global::System.Type targetType, object parameter, string language);
+		object ConvertBack(object value, global::System.Type targetType, object parameter, string language);
 	}
 
 	public class RelativeSource

@@ -1,0 +1,9 @@
+// Stand-in for the layout and text enums of Windows.UI.Xaml.
+namespace Windows.UI.Xaml
+{
+	public enum HorizontalAlignment { Left = 0, Center = 1, Right = 2, Stretch = 3 }
+
+	public enum VerticalAlignment { Top = 0, Center = 1, Bottom = 2, Stretch = 3 }
+
+	public enum TextWrapping { NoWrap = 1, Wrap = 2, WrapWholeWords = 3 }
+}

@@ -1,0 +1,40 @@
+// Stand-in for Windows.UI.Xaml.Media.Imaging.BitmapImage: keeps the encoded image and reads its pixel size from the
+// JPEG frame header; nothing is decoded or drawn. Only what the project calls.
+using System;
+using System.IO;
+using System.Threading.Tasks;
+
+namespace Windows.UI.Xaml.Media.Imaging
+{
+	public partial class BitmapImage
+	{
+		public int PixelWidth { get; private set; }
+		public int PixelHeight { get; private set; }
+		public byte[] Data { get; private set; }
+
+		public async Task SetSourceAsync(Stream streamSource)
+		{
+			var memory = new MemoryStream();
+			await streamSource.CopyToAsync(memory);
+			var data = memory.ToArray();
+			if (data.Length < 4 || data[0] != 0xFF || data[1] != 0xD8)
+				throw new ArgumentException("The image is not a JPEG image.");
+			for (int i = 2; i + 8 < data.Length; )
+			{
+				if (data[i] != 0xFF)
+					break;
+				byte marker = data[i + 1];
+				int length = (data[i + 2] << 8) | data[i + 3];
+				if (marker >= 0xC0 && marker <= 0xCF && marker != 0xC4 && marker != 0xC8 && marker != 0xCC)
+				{
+					PixelHeight = (data[i + 5] << 8) | data[i + 6];
+					PixelWidth = (data[i + 7] << 8) | data[i + 8];
+					Data = data;
+					return;
+				}
+				i += 2 + length;
+			}
+			throw new ArgumentException("The JPEG image has no frame header.");
+		}
+	}
+}
