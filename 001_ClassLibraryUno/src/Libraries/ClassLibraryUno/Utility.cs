@@ -1877,7 +1877,7 @@ namespace ClassLibraryUno
                 }
 
                 MP4Box_MovieHeader boxMovieHeader = new MP4Box_MovieHeader();
-                boxMovieHeader.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-04")).TotalSeconds;
+                boxMovieHeader.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-01")).TotalSeconds;
                 boxMovieHeader.modification_time = boxMovieHeader.creation_time;
                 boxMovieHeader.timescale = 1000000;
                 boxMovieHeader.duration = uiDuration;
@@ -1886,7 +1886,7 @@ namespace ClassLibraryUno
                 MP4Box boxTrackVideo = new MP4Box("trak");
                 MP4Box_TrackHeaderBox boxTrackHeaderVideo = new MP4Box_TrackHeaderBox();
                 boxTrackHeaderVideo.flags[2] = 1;
-                boxTrackHeaderVideo.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-04")).TotalSeconds;
+                boxTrackHeaderVideo.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-01")).TotalSeconds;
                 boxTrackHeaderVideo.modification_time = boxTrackHeaderVideo.creation_time;
                 boxTrackHeaderVideo.track_ID = 1;
                 boxTrackHeaderVideo.width = uiWidth << 16;
@@ -1897,7 +1897,7 @@ namespace ClassLibraryUno
 
                 MP4Box boxMediaVideo = new MP4Box("mdia");
                 MP4Box_MediaHeaderBox boxMediaHeaderVideo = new MP4Box_MediaHeaderBox();
-                boxMediaHeaderVideo.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-04")).TotalSeconds;
+                boxMediaHeaderVideo.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-01")).TotalSeconds;
                 boxMediaHeaderVideo.modification_time = boxMediaHeaderVideo.creation_time;
                 boxMediaHeaderVideo.timescale = 1000000;
                 boxMediaHeaderVideo.duration = uiDuration;
@@ -1963,7 +1963,6 @@ namespace ClassLibraryUno
                             SampleGroup sgParameterSets = new SampleGroup();
                             sgParameterSets.listSamples.Add(sdParameterSets);
                             sgParameterSets.uiDeltaTime = 0;
-                            listSampleGroupVideo.Insert(0, sgParameterSets);
                             break;
 
                         case VideoEncoding.H265:
@@ -1999,7 +1998,7 @@ namespace ClassLibraryUno
                     {
                         if (sd.getDataSizeTotal() > 4 && sd.listData.First().iDataLength >= 4)
                         {
-                            byte[] abFirst = sd.listData.First().abData;
+                            byte[] abFirst = sd.listData.First().abData.Skip(sd.listData.First().iDataOffset).ToArray();
                             if (abFirst[0] == 0 && abFirst[1] == 0 && abFirst[2] == 0 && abFirst[3] == 1)
                             {
                                 sd.listData.First().RemoveFront(4);
@@ -2057,7 +2056,7 @@ namespace ClassLibraryUno
                     MP4Box boxTrackAudio = new MP4Box("trak");
                     MP4Box_TrackHeaderBox boxTrackHeaderAudio = new MP4Box_TrackHeaderBox();
                     boxTrackHeaderAudio.flags[2] = 1;
-                    boxTrackHeaderAudio.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-04")).TotalSeconds;
+                    boxTrackHeaderAudio.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-01")).TotalSeconds;
                     boxTrackHeaderAudio.modification_time = boxTrackHeaderAudio.creation_time;
                     boxTrackHeaderAudio.track_ID = 2;
                     boxTrackHeaderAudio.width = 0;
@@ -2073,7 +2072,7 @@ namespace ClassLibraryUno
 
                     MP4Box boxMediaAudio = new MP4Box("mdia");
                     MP4Box_MediaHeaderBox boxMediaHeaderAudio = new MP4Box_MediaHeaderBox();
-                    boxMediaHeaderAudio.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-04")).TotalSeconds;
+                    boxMediaHeaderAudio.creation_time = (uint)(DateTime.UtcNow - DateTime.Parse("1904-01-01")).TotalSeconds;
                     boxMediaHeaderAudio.modification_time = boxMediaHeaderAudio.creation_time;
                     boxMediaHeaderAudio.timescale = (uint)rtspDecoder.iClockRateAudio;
                     boxMediaHeaderAudio.duration = uiDurationAudio;
