@@ -125,6 +125,7 @@ namespace ClassLibraryUno.QUATANO
 						if (m != null && m.Success)
 							{
 							int int_contentLenth = Int32.Parse(m.Groups["content_lenth"].Captures[0].Value);
+							while (!String.IsNullOrEmpty(usr.ReadLine())) { } // the rest of the part's headers, up to its blank line
 
 							byte[] array = new byte[int_contentLenth];
 							int iCountReadBytes = await usr.ReadAsync(array, 0, array.Length);

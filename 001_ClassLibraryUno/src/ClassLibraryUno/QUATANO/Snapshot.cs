@@ -141,6 +141,7 @@ namespace ClassLibraryUno.QUATANO
                     if (!string.IsNullOrEmpty(sUserName))
                     {
                         hc = new System.Net.Http.HttpClient(new HttpClientHandler() { Credentials = new NetworkCredential(sUserName, sPassword) });
+                        hc.Timeout = TimeSpan.FromSeconds(10);
                     }
                     using (Stream sm = await hc.GetStreamAsync(new Uri(sURL)))
                     {
