@@ -26,12 +26,12 @@ namespace ClassLibraryUno.ServiceReferenceONVIF {
         private string _sNameSpace;
         public string sONVIFCallError = string.Empty;
 
-        public ONVIFClient(string sNameSpace, string sServiceAddress, string sUserName, string sPassword, DateTime dtONVIFDeviceTime) {
+        public ONVIFClient(string sNameSpace, string sServiceAddress, string sUserName, string sPassword, System.DateTime dtONVIFDeviceTime) {
             _sNameSpace = sNameSpace;
             _sServiceAddress = sServiceAddress;
             _sUserName = sUserName;
             _sPassword = sPassword;
-            _tsDeviceUTCDiff = dtONVIFDeviceTime - DateTime.Now;
+            _tsDeviceUTCDiff = dtONVIFDeviceTime - System.DateTime.Now;
         }
 
         public async Task<Tresponse> CallSOAPServiceONVIFResponseAsync<Tresponse>() {
@@ -326,7 +326,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF {
 
             if (!sMethod.Contains("GetSystemDateAndTime")) {
                 //Adjust our time for the device time. Calculated when first connecting and the device time lines up with the app's time when we're talking.
-                DateTime dtAdjustedTime = DateTime.Now + _tsDeviceUTCDiff;
+                System.DateTime dtAdjustedTime = System.DateTime.Now + _tsDeviceUTCDiff;
 
                 RandomNumberGenerator rnd = RandomNumberGenerator.Create();
                 byte[] b64_nonce = new byte[16];

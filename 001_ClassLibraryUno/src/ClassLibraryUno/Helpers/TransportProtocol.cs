@@ -5,5 +5,6 @@ namespace ClassLibraryUno
         HTTP,
         TCP,
         UDP,
+        RTSP,
     }
 }

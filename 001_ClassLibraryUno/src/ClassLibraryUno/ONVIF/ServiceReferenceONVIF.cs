@@ -503,7 +503,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
 
     public class SearchPortClient : ONVIFClient
     {
-        public SearchPortClient(string sServcieAddress, string sUserName, string sPassword, DateTime dtONVIFDeviceTime) : 
+        public SearchPortClient(string sServcieAddress, string sUserName, string sPassword, System.DateTime dtONVIFDeviceTime) : 
             base("http://www.onvif.org/ver10/search/wsdl", sServcieAddress, sUserName, sPassword, dtONVIFDeviceTime)
         {
         }
@@ -526,7 +526,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
                 "RecordingInformation", new SoapParam[] { new SoapParam(RecordingToken, "RecordingToken") });
         }
 
-        public async Task<GetMediaAttributesResponse> GetMediaAttributesAsync(string[] RecordingTokens, DateTime Time)
+        public async Task<GetMediaAttributesResponse> GetMediaAttributesAsync(string[] RecordingTokens, System.DateTime Time)
         {
             return await CallSOAPServiceONVIFResponseAsync<GetMediaAttributesResponse>(
                 "GetMediaAttributesResponse", new SoapParam[] { 
@@ -577,9 +577,9 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
                 "State", new SoapParam[] { new SoapParam(SearchToken, "SearchToken") });
         }
 
-        public async Task<DateTime> EndSearchAsync(string SearchToken)
+        public async Task<System.DateTime> EndSearchAsync(string SearchToken)
         {
-            return await CallSOAPServiceONVIFResponseAsync<DateTime>(
+            return await CallSOAPServiceONVIFResponseAsync<System.DateTime>(
                 "Endpoint", new SoapParam[] { new SoapParam(SearchToken, "SearchToken") });
         }
 

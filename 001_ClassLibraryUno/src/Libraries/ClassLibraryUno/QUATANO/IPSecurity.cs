@@ -9,6 +9,7 @@ using DateTime = System.DateTime;
 
 namespace ClassLibraryUno.QUATANO
 {
+    using VideoEncoding = ClassLibraryUno.ServiceReferenceONVIF.VideoEncoding;
     public class IPSecurity
     {
         public delegate void ONVIFDeviceInfoCallback(ONVIFDevice d, Object oState);

@@ -14,7 +14,7 @@ namespace ClassLibraryUno.QUATANO
             ONVIFDevice od,
             string UserName,
             string Password,
-            DateTime dt
+            System.DateTime dt
         )
         {
             RecordingInformation[] aRI = null;

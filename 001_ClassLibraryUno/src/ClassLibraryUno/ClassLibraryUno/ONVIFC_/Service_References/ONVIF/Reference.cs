@@ -6,7 +6,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF {
 
 
     public class MediaClient : ONVIFClient {
-        public MediaClient(string sServcieAddress, string sUserName, string sPassword, DateTime dtONVIFDeviceTime)
+        public MediaClient(string sServcieAddress, string sUserName, string sPassword, System.DateTime dtONVIFDeviceTime)
          : base("http://www.onvif.org/ver10/media/wsdl", sServcieAddress, sUserName, sPassword, dtONVIFDeviceTime) {
         }
 
