@@ -94,3 +94,8 @@ namespace Uwp
 {
     // Imported by `using Uwp;` where WINDOWS_UWP is off; nothing is used from it.
 }
+
+namespace VisualComparatorPortable
+{
+    // Imported by QUATANO.cs; nothing is used from it.
+}
