@@ -7,7 +7,7 @@ namespace ClassLibraryUno.__Resources
 	/// newly instantiated controls.
 	/// </summary>
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Uno SourceGenerator XamlGenerator", "1.0.0.0")]
-	internal static class StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions
+	internal static partial class StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions
 	{
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno SourceGenerator XamlGenerator", "1.0.0.0")]
 		public delegate void XamlApplyHandler2(global::Windows.UI.Xaml.Shapes.Rectangle instance);

@@ -17,14 +17,14 @@ namespace ClassLibraryUno.__Resources
 					HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left,
 					Children =
 					{
-						global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+						global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 							new global::Windows.UI.Xaml.Controls.Border()
 							{
-								Child = global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(new global::Windows.UI.Xaml.Controls.Image()
+								Child = global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(new global::Windows.UI.Xaml.Controls.Image()
 								{
 									Stretch = global::Windows.UI.Xaml.Media.Stretch.UniformToFill,
 								}
-								,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler10((c109) =>
+								,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler10((c109) =>
 								{
 									c109.SetBinding(global::Windows.UI.Xaml.Controls.Image.SourceProperty, new global::Windows.UI.Xaml.Data.Binding()
 									{
@@ -40,25 +40,25 @@ namespace ClassLibraryUno.__Resources
 																									))
 								,
 							}
-							,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler11((c110) =>
+							,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler11((c110) =>
 							{
 								c110.Background = (global::Windows.UI.Xaml.Media.Brush)Uno.UI.GlobalStaticResources.ListViewItemPlaceholderBackgroundThemeBrush;
 							}
 																								)),
-						global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+						global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 							new global::Windows.UI.Xaml.Controls.StackPanel()
 							{
 								VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
 								Children =
 								{
-									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+									global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
 											Style = GlobalStaticResources.TitleTextStyle,
 											Height = 60d,
 											Margin = new global::Windows.UI.Xaml.Thickness(15,0,15,0),
 										}
-										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c113) =>
+										,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c113) =>
 										{
 											c113.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 											{
@@ -69,14 +69,14 @@ namespace ClassLibraryUno.__Resources
 											c113.Foreground = (global::Windows.UI.Xaml.Media.Brush)Uno.UI.GlobalStaticResources.ListViewItemOverlayForegroundThemeBrush;
 										}
 										)),
-									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+									global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
 											Style = GlobalStaticResources.CaptionTextStyle,
 											TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
 											Margin = new global::Windows.UI.Xaml.Thickness(15,0,15,10),
 										}
-										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c116) =>
+										,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c116) =>
 										{
 											c116.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 											{
@@ -90,7 +90,7 @@ namespace ClassLibraryUno.__Resources
 								}
 								,
 							}
-							,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler12((c118) =>
+							,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler12((c118) =>
 							{
 								c118.Background = (global::Windows.UI.Xaml.Media.Brush)Uno.UI.GlobalStaticResources.ListViewItemOverlayBackgroundThemeBrush;
 							}

@@ -31,16 +31,16 @@ namespace ClassLibraryUno.__Resources
 					,
 					Children =
 					{
-						global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+						global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 							new global::Windows.UI.Xaml.Controls.Border()
 							{
 								Width = 110d,
 								Height = 110d,
-								Child = global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(new global::Windows.UI.Xaml.Controls.Image()
+								Child = global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(new global::Windows.UI.Xaml.Controls.Image()
 								{
 									Stretch = global::Windows.UI.Xaml.Media.Stretch.UniformToFill,
 								}
-								,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler10((c123) =>
+								,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler10((c123) =>
 								{
 									c123.SetBinding(global::Windows.UI.Xaml.Controls.Image.SourceProperty, new global::Windows.UI.Xaml.Data.Binding()
 									{
@@ -56,25 +56,25 @@ namespace ClassLibraryUno.__Resources
 																									))
 								,
 							}
-							,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler11((c124) =>
+							,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler11((c124) =>
 							{
 								c124.Background = (global::Windows.UI.Xaml.Media.Brush)Uno.UI.GlobalStaticResources.ListViewItemPlaceholderBackgroundThemeBrush;
 							}
 																								)),
-						global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+						global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 							new global::Windows.UI.Xaml.Controls.StackPanel()
 							{
 								VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top,
 								Margin = new global::Windows.UI.Xaml.Thickness(10d,0d,0d,0d),
 								Children =
 								{
-									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+									global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
 											Style = GlobalStaticResources.TitleTextStyle,
 											TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
 										}
-										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c127) =>
+										,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c127) =>
 										{
 											c127.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 											{
@@ -83,13 +83,13 @@ namespace ClassLibraryUno.__Resources
 											);
 										}
 										)),
-									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+									global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
 											Style = GlobalStaticResources.CaptionTextStyle,
 											TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
 										}
-										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c129) =>
+										,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c129) =>
 										{
 											c129.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 											{
@@ -98,13 +98,13 @@ namespace ClassLibraryUno.__Resources
 											);
 										}
 										)),
-									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+									global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
 											Style = GlobalStaticResources.BodyTextStyle,
 											MaxHeight = 60d,
 										}
-										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c131) =>
+										,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c131) =>
 										{
 											c131.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 											{
@@ -116,7 +116,7 @@ namespace ClassLibraryUno.__Resources
 								}
 								,
 							}
-							,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler12((c132) =>
+							,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler12((c132) =>
 							{
 								global::Windows.UI.Xaml.Controls.Grid.SetColumn(c132, 1);
 							}

@@ -30,16 +30,16 @@ namespace ClassLibraryUno.__Resources
 					,
 					Children =
 					{
-						global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+						global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 							new global::Windows.UI.Xaml.Controls.Border()
 							{
 								Width = 110d,
 								Height = 110d,
-								Child = global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(new global::Windows.UI.Xaml.Controls.Image()
+								Child = global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(new global::Windows.UI.Xaml.Controls.Image()
 								{
 									Stretch = global::Windows.UI.Xaml.Media.Stretch.UniformToFill,
 								}
-								,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler10((c136) =>
+								,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler10((c136) =>
 								{
 									c136.SetBinding(global::Windows.UI.Xaml.Controls.Image.SourceProperty, new global::Windows.UI.Xaml.Data.Binding()
 									{
@@ -55,25 +55,25 @@ namespace ClassLibraryUno.__Resources
 																									))
 								,
 							}
-							,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler11((c137) =>
+							,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler11((c137) =>
 							{
 								c137.Background = (global::Windows.UI.Xaml.Media.Brush)Uno.UI.GlobalStaticResources.ListViewItemPlaceholderBackgroundThemeBrush;
 							}
 																								)),
-						global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+						global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 							new global::Windows.UI.Xaml.Controls.StackPanel()
 							{
 								VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top,
 								Margin = new global::Windows.UI.Xaml.Thickness(10d,0d,0d,0d),
 								Children =
 								{
-									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+									global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
 											Style = GlobalStaticResources.TitleTextStyle,
 											TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
 										}
-										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c140) =>
+										,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c140) =>
 										{
 											c140.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 											{
@@ -82,13 +82,13 @@ namespace ClassLibraryUno.__Resources
 											);
 										}
 										)),
-									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+									global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
 											Style = GlobalStaticResources.CaptionTextStyle,
 											TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
 										}
-										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c142) =>
+										,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c142) =>
 										{
 											c142.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 											{
@@ -97,13 +97,13 @@ namespace ClassLibraryUno.__Resources
 											);
 										}
 										)),
-									global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
+									global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
 											Style = GlobalStaticResources.BodyTextStyle,
 											MaxHeight = 60d,
 										}
-										,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c144) =>
+										,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler9((c144) =>
 										{
 											c144.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 											{
@@ -115,7 +115,7 @@ namespace ClassLibraryUno.__Resources
 								}
 								,
 							}
-							,new global::ClassLibraryUno.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler12((c145) =>
+							,new global::ClassLibraryUno.__Resources.StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.XamlApplyHandler12((c145) =>
 							{
 								global::Windows.UI.Xaml.Controls.Grid.SetColumn(c145, 1);
 							}
