@@ -16,3 +16,4 @@ namespace Uno.Logging { public static class LogExtensionPoint { } }
 namespace Uno.UI.Converters { public class VisibilityConverter { } }
 namespace Uno.UI.Xaml { public static class XamlFilePathHelper { } }
 namespace Uno.UI.Xaml.Media { public static class FontFamilyHelper { } }
+namespace System.Runtime.InteropServices.WindowsRuntime { public static class WindowsRuntimeBufferExtensions { } }

@@ -1,5 +1,7 @@
 using System.Linq;
+using System.Threading.Tasks;
 using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
 using Xunit;
 
@@ -8,6 +10,70 @@ namespace ClassLibraryUno.Tests
     public class PagesTests
     {
         public PagesTests() => AppResources.Ensure();
+
+        static void Tap(DependencyObject scopeOwner, string sButton) => new ButtonAutomationPeer((Button)NameScope.GetNameScope(scopeOwner).FindName(sButton)).Invoke();
+
+        [Fact]
+        public async Task DebuggingLogShowsTheLogToEmailAndItsCloseGoesBack()
+        {
+            PCLUtility.StartLogging("Debugging started");
+            PCLUtility.AddLog("Camera answered");
+            PCLUtility.StopLogging();
+            var frame = new Frame();
+            frame.Navigate(typeof(BlankPage1));
+            frame.Navigate(typeof(DebuggingLog));
+
+            var log = (UCTextForEmail)NameScope.GetNameScope((DebuggingLog)frame.Content).FindName("ucTextForEmail");
+            Assert.Contains(log, AppResources.Tree(frame.Content));
+            Assert.Equal(Visibility.Visible, log.Visibility);
+            Assert.Equal(PCLUtility.sLog.ToString(), log.sText);
+            Assert.Contains("Camera answered", log.sText);
+            Assert.False(log.bSubjectBoxVisible);
+
+            string sOutput = await TestHost.CaptureConsole(async () =>
+            {
+                Tap(log, "btEmail");
+                await Task.Delay(200);
+            });
+            Assert.Contains("Clipboard: " + PCLUtility.sLog, sOutput);   // the debugging log goes by the clipboard
+            Assert.Contains("Launch: mailto:?to=tech@app-service.example&subject=Debugging log of Trial Simulator", sOutput);
+
+            Tap(log, "btClose");
+            Assert.IsType<BlankPage1>(frame.Content);
+        }
+
+        [Fact]
+        public async Task UCFeedbackPromptShowsWhenDueAndItsButtonsSetTheReviewSettings()
+        {
+            Utility.resetReviewParameters();
+            Utility.SetSettingValue("PositiveExperienceCount", 21);
+            var prompt = new UCFeedbackPrompt();
+            Assert.Equal(Visibility.Collapsed, prompt.Visibility);
+            var yes = (Button)NameScope.GetNameScope(prompt).FindName("btYes");
+            Assert.Equal(95.0, yes.MinWidth);   // from the control's buttonStyle
+            Assert.Contains(yes, AppResources.Tree(prompt));
+
+            prompt.DetermineDisplay();
+            Assert.Equal(Visibility.Visible, prompt.Visibility);
+            Tap(prompt, "btLater");                              // asks again 48 h and 5 positive experiences later
+            Assert.Equal(Visibility.Collapsed, prompt.Visibility);
+            prompt.DetermineDisplay();
+            Assert.Equal(Visibility.Collapsed, prompt.Visibility);
+            Utility.SetSettingValue("LastRequestTime", 0L);
+            Utility.SetSettingValue("PositiveExperienceCount", 26);
+            prompt.DetermineDisplay();
+            Assert.Equal(Visibility.Visible, prompt.Visibility);
+
+            Tap(prompt, "btNo");
+            Assert.True(await TestHost.WaitUntil(Utility.IsReviewed));
+            prompt.DetermineDisplay();
+            Assert.Equal(Visibility.Collapsed, prompt.Visibility);
+
+            Utility.resetReviewParameters();
+            Tap(prompt, "btYes");
+            Assert.True(await TestHost.WaitUntil(Utility.IsReviewed));
+            Utility.resetReviewParameters();
+        }
 
         [Fact]
         public void UCProgressShowsAndHidesItsRingAndTextThroughItsBindings()

@@ -8,8 +8,6 @@ namespace Windows.UI.Xaml
 		public double Value { get; }
 		public GridUnitType GridUnitType { get; }
 
-		public GridLength(double pixels) : this(pixels, GridUnitType.Pixel) { }
-
 		public GridLength(double value, GridUnitType type) { Value = value; GridUnitType = type; }
 	}
 }

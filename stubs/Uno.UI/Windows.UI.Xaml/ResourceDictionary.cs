@@ -12,9 +12,5 @@ namespace Windows.UI.Xaml
 			get => _values.TryGetValue(key, out var value) ? value : null;
 			set => _values[key] = value;
 		}
-
-		public void Add(object key, object value) => _values.Add(key, value);
-
-		public bool ContainsKey(object key) => _values.ContainsKey(key);
 	}
 }

@@ -6,7 +6,5 @@ namespace Windows.UI.Xaml.Automation
 		public static DependencyProperty AutomationIdProperty { get; } = DependencyProperty.RegisterAttached("AutomationId", typeof(string), typeof(AutomationProperties), new PropertyMetadata(""));
 		public static DependencyProperty NameProperty { get; } = DependencyProperty.RegisterAttached("Name", typeof(string), typeof(AutomationProperties), new PropertyMetadata(""));
 		public static DependencyProperty ItemTypeProperty { get; } = DependencyProperty.RegisterAttached("ItemType", typeof(string), typeof(AutomationProperties), new PropertyMetadata(""));
-
-		public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
 	}
 }

@@ -14,8 +14,6 @@ namespace Windows.UI.Xaml.Controls
 
 		public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
 
-		public static int GetRow(FrameworkElement element) => (int)element.GetValue(RowProperty);
-
 		public static void SetColumn(FrameworkElement element, int value) => element.SetValue(ColumnProperty, value);
 
 		public static int GetColumn(FrameworkElement element) => (int)element.GetValue(ColumnProperty);

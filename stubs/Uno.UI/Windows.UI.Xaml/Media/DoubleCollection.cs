@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Media
 		public static implicit operator DoubleCollection(string value)
 		{
 			var collection = new DoubleCollection();
-			collection.AddRange(value.Split(new[] { ',', ' ' }, System.StringSplitOptions.RemoveEmptyEntries).Select(s => double.Parse(s, CultureInfo.InvariantCulture)));
+			collection.AddRange(value.Split(new[] { ',', ' ' }, global::System.StringSplitOptions.RemoveEmptyEntries).Select(s => double.Parse(s, CultureInfo.InvariantCulture)));
 			return collection;
 		}
 	}
