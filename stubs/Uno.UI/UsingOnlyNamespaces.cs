@@ -10,3 +10,10 @@ namespace Windows.Storage.FileProperties { public sealed class BasicProperties {
 namespace Windows.Storage.Streams { public interface IRandomAccessStream { } }
 namespace Windows.UI.StartScreen { public sealed class JumpList { } }
 namespace Windows.UI.Xaml.Resources { public class CustomXamlResourceLoader { } }
+namespace Uno.Disposables { public static class Disposable { } }
+namespace Uno.Extensions { public static class EnumerableExtensions { } }
+namespace Uno.Logging { public static class LogExtensionPoint { } }
+namespace Uno.UI.Converters { public class VisibilityConverter { } }
+namespace Uno.UI.Xaml { public static class XamlFilePathHelper { } }
+namespace Uno.UI.Xaml.Media { public static class FontFamilyHelper { } }
+namespace System.Runtime.InteropServices.WindowsRuntime { public static class WindowsRuntimeBufferExtensions { } }

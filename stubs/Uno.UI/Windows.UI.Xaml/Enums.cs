@@ -6,4 +6,8 @@ namespace Windows.UI.Xaml
 	public enum VerticalAlignment { Top = 0, Center = 1, Bottom = 2, Stretch = 3 }
 
 	public enum TextWrapping { NoWrap = 1, Wrap = 2, WrapWholeWords = 3 }
+
+	public enum TextTrimming { None = 0, CharacterEllipsis = 1, WordEllipsis = 2 }
+
+	public enum LineStackingStrategy { MaxHeight = 0, BlockLineHeight = 1, BaselineToBaseline = 2 }
 }

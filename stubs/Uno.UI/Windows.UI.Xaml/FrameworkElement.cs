@@ -24,6 +24,7 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty HorizontalAlignmentProperty { get; } = DependencyProperty.Register(nameof(HorizontalAlignment), typeof(HorizontalAlignment), typeof(FrameworkElement), new PropertyMetadata(HorizontalAlignment.Stretch));
 		public static DependencyProperty VerticalAlignmentProperty { get; } = DependencyProperty.Register(nameof(VerticalAlignment), typeof(VerticalAlignment), typeof(FrameworkElement), new PropertyMetadata(VerticalAlignment.Stretch));
 		public static DependencyProperty BackgroundProperty { get; } = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(FrameworkElement), null);
+		public static DependencyProperty StyleProperty { get; } = DependencyProperty.Register(nameof(Style), typeof(Style), typeof(FrameworkElement), new PropertyMetadata(null, (d, e) => ((Style)e.NewValue)?.ApplyTo(d)));
 
 		readonly Dictionary<DependencyProperty, BindingBase> _bindings = new Dictionary<DependencyProperty, BindingBase>();
 
@@ -49,6 +50,10 @@ namespace Windows.UI.Xaml
 		public HorizontalAlignment HorizontalAlignment { get => (HorizontalAlignment)GetValue(HorizontalAlignmentProperty); set => SetValue(HorizontalAlignmentProperty, value); }
 		public VerticalAlignment VerticalAlignment { get => (VerticalAlignment)GetValue(VerticalAlignmentProperty); set => SetValue(VerticalAlignmentProperty, value); }
 		public Brush Background { get => (Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
+		public Style Style { get => (Style)GetValue(StyleProperty); set => SetValue(StyleProperty, value); }
+
+		/// <summary>The element's own resources (XAML's Resources section).</summary>
+		public ResourceDictionary Resources { get; set; } = new ResourceDictionary();
 
 		/// <summary>No layout: an element is as large as it is set to be, else as its parent, else as the window it fills.</summary>
 		public double ActualWidth => !double.IsNaN(Width) ? Width : Parent is FrameworkElement parent ? parent.ActualWidth : Window.Current.Content == this ? Window.Current.Bounds.Width : 0;
@@ -102,6 +107,7 @@ namespace Windows.UI.Xaml
 				ApplyBinding(pair.Key, pair.Value);
 			foreach (var child in GetChildren())
 				(child as FrameworkElement)?.RefreshBindings();
+			(GetValue(Controls.ToolTipService.ToolTipProperty) as FrameworkElement)?.RefreshBindings();
 		}
 
 		void ApplyBinding(DependencyProperty dp, BindingBase bindingBase)
