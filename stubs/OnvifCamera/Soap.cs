@@ -101,7 +101,8 @@ namespace OnvifCamera
         static string Prefix(XNamespace ns) => ns == s ? "s" : ns == tt ? "tt" : ns == tds ? "tds" : ns == trt ? "trt" : ns == tr2 ? "tr2" :
             ns == tptz ? "tptz" : ns == tac ? "tac" : ns == tdc ? "tdc" : ns == trc ? "trc" : ns == tse ? "tse" : "ter";
 
-        // WS-Security UsernameToken: Password = Base64(SHA1(nonce + Created + password)).
+        // WS-Security UsernameToken: Password = Base64(SHA1(nonce + Created + password)); Created an xs:dateTime within
+        // five minutes of the camera's clock.
         bool IsAuthorized(XElement xeEnvelope)
         {
             XElement xeToken = xeEnvelope.Descendants().FirstOrDefault(e => e.Name.LocalName == "UsernameToken");
@@ -112,6 +113,8 @@ namespace OnvifCamera
                 return false;
             try
             {
+                if ((XmlConvert.ToDateTime(sCreated, XmlDateTimeSerializationMode.Utc) - _state.dtUtcNow).Duration() > TimeSpan.FromMinutes(5))
+                    return false;
                 byte[] abHashed = Convert.FromBase64String(sNonce).Concat(Encoding.UTF8.GetBytes(sCreated)).Concat(Encoding.UTF8.GetBytes(_sPassword)).ToArray();
                 return Convert.ToBase64String(SHA1.HashData(abHashed)) == sDigest.Trim();
             }

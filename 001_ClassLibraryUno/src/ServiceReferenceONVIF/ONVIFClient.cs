@@ -331,7 +331,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF {
                 RandomNumberGenerator rnd = RandomNumberGenerator.Create();
                 byte[] b64_nonce = new byte[16];
                 rnd.GetBytes(b64_nonce);
-                string created = dtAdjustedTime.ToString("yyyy-MM-ddTHH:mm:ssZ");
+                string created = dtAdjustedTime.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture);
                 byte[] created_array = Encoding.UTF8.GetBytes(created);
                 byte[] password_array = Encoding.UTF8.GetBytes(_sPassword);
                 byte[] hashed_data = new byte[b64_nonce.Length + created_array.Length + password_array.Length];
@@ -381,8 +381,8 @@ namespace ClassLibraryUno.ServiceReferenceONVIF {
             if (oParam.GetType().IsEnum || oParam.GetType().IsPrimitive || oParam.GetType() == typeof(string)) {
                 XmlNode xnParameter = soapEnvelopeDocument.CreateNode("element", sParamName, xnRequest.NamespaceURI);
                 xnParameter.InnerText = oParam.ToString();
-                if (xnParameter.InnerText == "True")
-                    xnParameter.InnerText = "true";
+                if (xnParameter.InnerText == "True" || xnParameter.InnerText == "False")
+                    xnParameter.InnerText = xnParameter.InnerText.ToLower();
                 xnRequest.AppendChild(xnParameter);
             } else {
                 XmlSerializer xs = new XmlSerializer(oParam.GetType());

@@ -434,7 +434,7 @@ namespace ClassLibraryUno.QUATANO
                                             dClosestToScreenSize = dSize;
                                         }
                                     }
-                                    else if (dSize > 0 && dSize < dClosestToScreenSize)
+                                    else if (dSize >= 0 && dSize < dClosestToScreenSize)
                                     {
                                         //Higher than or same as the screen size and closer to it
                                         dClosestToScreenSize = dSize;
@@ -1240,7 +1240,7 @@ namespace ClassLibraryUno.QUATANO
                                     y = (float)(fPTUnitsCenteredAtYAxis + Math.Round(dChangeTiltRatioToLimit * fPTUnitsAcrossYAxis * 1000 / 2) / 1000)
                                 };
                             }
-                            if (dChangeFromRatioZoomRatioLimit != 1.0)
+                            if (dChangeFromRatioZoomRatioLimit != 0)
                             {
                                 ptzSpeed.Zoom = new Vector1D() { x = fZoomUnitsCenteredAtXAxis + ((float)dChangeFromRatioZoomRatioLimit) * fZoomUnitsAcrossXAxis / 2 };
                             }
@@ -1271,7 +1271,7 @@ namespace ClassLibraryUno.QUATANO
                                         y = (float)dVerticalChange * fPTUnitsAcrossYAxis * 6
                                     };
                                 }
-                                if (dChangeFromRatioZoomRatioLimit != 1.0)
+                                if (dChangeFromRatioZoomRatioLimit != 0)
                                 {
                                     ptzVector.Zoom = new Vector1D() { x = ((float)dChangeFromRatioZoomRatioLimit) * fZoomUnitsAcrossXAxis * 6/2 };
                                 }
