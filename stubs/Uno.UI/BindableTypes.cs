@@ -223,7 +223,7 @@ namespace Windows.UI.Xaml.Automation.Peers
 	public partial class MenuBarItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer { }
 	public partial class MenuFlyoutItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer { }
 	public partial class MenuFlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ItemsControlAutomationPeer { }
-	public partial class NavigationViewItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer { }
+	public partial class NavigationViewItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ListViewItemAutomationPeer { }
 	public partial class PasswordBoxAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer { }
 	public partial class PersonPictureAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer { }
 	public partial class PickerFlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer { }
@@ -499,7 +499,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	public partial class AppBarToggleButtonTemplateSettings : global::Windows.UI.Xaml.DependencyObject { }
 	public partial class CalendarPanel : global::Windows.UI.Xaml.Controls.Panel { }
 	public partial class CalendarViewTemplateSettings : global::Windows.UI.Xaml.DependencyObject { }
-	public partial class CarouselPanel : global::Windows.UI.Xaml.Controls.StackPanel { }
+	public partial class CarouselPanel : global::Windows.UI.Xaml.Controls.VirtualizingPanel { }
 	public partial class ColorPickerSlider : global::Windows.UI.Xaml.Controls.Slider { }
 	public partial class ColorSpectrum : global::Windows.UI.Xaml.Controls.Control { }
 	public partial class ComboBoxTemplateSettings : global::Windows.UI.Xaml.DependencyObject { }

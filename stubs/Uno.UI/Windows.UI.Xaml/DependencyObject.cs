@@ -66,7 +66,12 @@ namespace Windows.UI.Xaml
 	{
 		readonly Dictionary<DependencyProperty, object> _values = new Dictionary<DependencyProperty, object>();
 
+		public static DependencyProperty DataContextProperty { get; } = DependencyProperty.Register("DataContext", typeof(object), typeof(DependencyObject), null);
+		public static DependencyProperty TemplatedParentProperty { get; } = DependencyProperty.Register("TemplatedParent", typeof(DependencyObject), typeof(DependencyObject), null);
+
 		public CoreDispatcher Dispatcher => CoreDispatcher.Main;
+
+		public bool IsStoreInitialized => true;
 
 		public object GetValue(DependencyProperty dp)
 			=> _values.TryGetValue(dp, out var value) ? value : dp.GetDefaultValue();

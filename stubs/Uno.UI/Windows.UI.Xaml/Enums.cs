@@ -1,4 +1,4 @@
-// Stand-in for the layout and text enums of Windows.UI.Xaml.
+// Stand-in for the layout and text enums of Windows.UI.Xaml, and the ones the binding metadata names (as property types only).
 namespace Windows.UI.Xaml
 {
 	public enum HorizontalAlignment { Left = 0, Center = 1, Right = 2, Stretch = 3 }
@@ -10,4 +10,8 @@ namespace Windows.UI.Xaml
 	public enum TextTrimming { None = 0, CharacterEllipsis = 1, WordEllipsis = 2 }
 
 	public enum LineStackingStrategy { MaxHeight = 0, BlockLineHeight = 1, BaselineToBaseline = 2 }
+
+	public enum ElementSoundMode { }
+	public enum FlowDirection { }
+	public enum FocusState { }
 }

@@ -54,7 +54,10 @@ namespace Uno.UI.DataBinding
 
 		public BindableType(int typeInstanceId, Type type) { Type = type; }
 
-		public BindableType(uint typeInstanceId, Type type) { Type = type; }
+		// The builders also pass the first argument as a uint, as type_id: and as idx:.
+		public BindableType(uint type_id, Type type) { Type = type; }
+
+		public BindableType(long idx, Type type) { Type = type; }
 
 		public void AddActivator(ActivatorDelegate activator) => _activator = activator;
 

@@ -5,9 +5,20 @@ namespace Windows.UI.Xaml.Controls
 {
 	public partial class Flyout
 	{
-		public UIElement Content { get; set; }
+		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), null);
+		public static DependencyProperty FlyoutPresenterStyleProperty { get; } = DependencyProperty.Register("FlyoutPresenterStyle", typeof(Style), typeof(Flyout), null);
 
-		public Style FlyoutPresenterStyle { get; set; }
+		public UIElement Content
+		{
+			get => (UIElement)GetValue(ContentProperty);
+			set => SetValue(ContentProperty, value);
+		}
+
+		public Style FlyoutPresenterStyle
+		{
+			get => (Style)GetValue(FlyoutPresenterStyleProperty);
+			set => SetValue(FlyoutPresenterStyleProperty, value);
+		}
 
 		public override void ShowAt(FrameworkElement placementTarget)
 			=> Console.WriteLine("Flyout: " + ((Content as TextBlock)?.Text ?? Content?.ToString()));

@@ -5,7 +5,17 @@ namespace Windows.UI.Xaml.Controls
 {
 	public partial class Page
 	{
-		public Frame Frame { get; internal set; }
+		public static DependencyProperty BottomAppBarProperty { get; } = DependencyProperty.Register("BottomAppBar", typeof(AppBar), typeof(Page), null);
+		public static DependencyProperty FrameProperty { get; } = DependencyProperty.Register("Frame", typeof(Frame), typeof(Page), null);
+		public static DependencyProperty TopAppBarProperty { get; } = DependencyProperty.Register("TopAppBar", typeof(AppBar), typeof(Page), null);
+
+		public Frame Frame
+		{
+			get => (Frame)GetValue(FrameProperty);
+			internal set => SetValue(FrameProperty, value);
+		}
+
+		public NavigationCacheMode NavigationCacheMode { get; set; }
 
 		protected internal virtual void OnNavigatedTo(NavigationEventArgs e) { }
 	}

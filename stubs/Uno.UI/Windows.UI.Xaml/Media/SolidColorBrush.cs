@@ -3,7 +3,13 @@ namespace Windows.UI.Xaml.Media
 {
 	public partial class SolidColorBrush
 	{
-		public Color Color { get; set; }
+		public static DependencyProperty ColorProperty { get; } = DependencyProperty.Register("Color", typeof(Color), typeof(SolidColorBrush), null);
+
+		public Color Color
+		{
+			get => (Color)GetValue(ColorProperty);
+			set => SetValue(ColorProperty, value);
+		}
 
 		public SolidColorBrush() { }
 

@@ -5,6 +5,8 @@ namespace Windows.UI.Xaml.Navigation
 {
 	public enum NavigationMode { New = 0, Back = 1, Forward = 2, Refresh = 3 }
 
+	public enum NavigationCacheMode { }
+
 	public partial class PageStackEntry
 	{
 		public Type SourcePageType { get; }

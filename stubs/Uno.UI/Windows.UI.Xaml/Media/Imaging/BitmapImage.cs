@@ -8,8 +8,28 @@ namespace Windows.UI.Xaml.Media.Imaging
 {
 	public partial class BitmapImage
 	{
-		public int PixelWidth { get; private set; }
-		public int PixelHeight { get; private set; }
+		public static DependencyProperty AutoPlayProperty { get; } = DependencyProperty.Register("AutoPlay", typeof(bool), typeof(BitmapImage), null);
+		public static DependencyProperty CreateOptionsProperty { get; } = DependencyProperty.Register("CreateOptions", typeof(BitmapCreateOptions), typeof(BitmapImage), null);
+		public static DependencyProperty DecodePixelHeightProperty { get; } = DependencyProperty.Register("DecodePixelHeight", typeof(int), typeof(BitmapImage), null);
+		public static DependencyProperty DecodePixelTypeProperty { get; } = DependencyProperty.Register("DecodePixelType", typeof(DecodePixelType), typeof(BitmapImage), null);
+		public static DependencyProperty DecodePixelWidthProperty { get; } = DependencyProperty.Register("DecodePixelWidth", typeof(int), typeof(BitmapImage), null);
+		public static DependencyProperty IsAnimatedBitmapProperty { get; } = DependencyProperty.Register("IsAnimatedBitmap", typeof(bool), typeof(BitmapImage), null);
+		public static DependencyProperty IsPlayingProperty { get; } = DependencyProperty.Register("IsPlaying", typeof(bool), typeof(BitmapImage), null);
+		public static DependencyProperty UriSourceProperty { get; } = DependencyProperty.Register("UriSource", typeof(Uri), typeof(BitmapImage), null);
+
+		// BitmapSource's dependency properties
+		public int PixelWidth
+		{
+			get => (int)GetValue(PixelWidthProperty);
+			private set => SetValue(PixelWidthProperty, value);
+		}
+
+		public int PixelHeight
+		{
+			get => (int)GetValue(PixelHeightProperty);
+			private set => SetValue(PixelHeightProperty, value);
+		}
+
 		public byte[] Data { get; private set; }
 
 		public async Task SetSourceAsync(Stream streamSource)

@@ -1,0 +1,10 @@
+namespace TrialSimulator.Droid
+{
+	/// <summary>The activity Android launches.</summary>
+	public class MainActivity : Windows.UI.Xaml.ApplicationActivity
+	{
+		public MainActivity()
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using Uno.UI.DataBinding;
+
+namespace Trial_Simulator.Droid
+{
+	internal static class MetadataBuilder_097
+	{
+		internal static IBindableType Build() => Build(null);
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			var bindableType = parent ?? new BindableType(334, typeof(global::Windows.UI.Xaml.Controls.Button));
+			MetadataBuilder_098.Build(bindableType);
+
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			return bindableType;
+		}
+
+		private static object CreateInstance() => new global::Windows.UI.Xaml.Controls.Button();
+	}
+}

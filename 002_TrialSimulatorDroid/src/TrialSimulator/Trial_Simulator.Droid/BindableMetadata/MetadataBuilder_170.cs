@@ -1,0 +1,23 @@
+using Uno.UI.DataBinding;
+
+namespace Trial_Simulator.Droid
+{
+	internal static class MetadataBuilder_170
+	{
+		internal static IBindableType Build() => Build(null);
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			var bindableType = parent ?? new BindableType(0, typeof(global::Android.Support.V4.View.PagerAdapter));
+
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			return bindableType;
+		}
+
+		private static object CreateInstance() => new global::Android.Support.V4.View.PagerAdapter();
+	}
+}

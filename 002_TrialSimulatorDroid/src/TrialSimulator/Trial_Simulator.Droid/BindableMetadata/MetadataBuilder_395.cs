@@ -1,0 +1,24 @@
+using Uno.UI.DataBinding;
+
+namespace Trial_Simulator.Droid
+{
+	internal static class MetadataBuilder_395
+	{
+		internal static IBindableType Build() => Build(null);
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			var bindableType = parent ?? new BindableType(323, typeof(global::Windows.UI.Xaml.Controls.MediaTransportControls));
+			MetadataBuilder_004.Build(bindableType);
+
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			return bindableType;
+		}
+
+		private static object CreateInstance() => new global::Windows.UI.Xaml.Controls.MediaTransportControls();
+	}
+}

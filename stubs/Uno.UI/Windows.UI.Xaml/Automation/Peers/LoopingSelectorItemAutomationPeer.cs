@@ -1,0 +1,11 @@
+// Stand-in for Windows.UI.Xaml.Automation.Peers.LoopingSelectorItemAutomationPeer: only what the project calls.
+using Windows.UI.Xaml.Automation.Provider;
+
+namespace Windows.UI.Xaml.Automation.Peers
+{
+	public partial class LoopingSelectorItemAutomationPeer
+	{
+		public bool IsSelected { get; }
+		public IRawElementProviderSimple SelectionContainer { get; }
+	}
+}
