@@ -18,7 +18,7 @@ namespace ClassLibraryUno.Tests
         static List<string> LoggedMessages()
         {
             try { return JsonConvert.DeserializeObject<List<string>>(File.ReadAllText(LoggedMessagesPath)) ?? new List<string>(); }
-            catch (IOException) { return new List<string>(); }
+            catch (Exception ex) when (ex is IOException || ex is JsonException) { return new List<string>(); }   // the library is rewriting it
         }
 
         [Fact]
@@ -35,10 +35,10 @@ namespace ClassLibraryUno.Tests
             Assert.Equal(PCLUtility.sAppName, message.ApplicationName);
             Assert.Equal("Android", message.DeviceName);
 
-            var logged = LoggedMessages();
-            Assert.Equal(15, logged.Count);
+            List<string> logged = null;
+            Assert.True(await TestHost.WaitUntil(() => (logged = LoggedMessages()).Count == 15));
+            Assert.Contains(sTag + " message 16", logged);
             Assert.DoesNotContain(sTag + " message 1", logged);
-            Assert.Contains(sTag + " message 2", logged);
         }
 
         [Fact]

@@ -32,9 +32,11 @@ namespace ClassLibraryUno.Tests
             Utility.resetReviewParameters();
             Utility.SetSettingValue("PositiveExperienceCount", 0);
             Assert.Equal(Utility.AppMode.Trial, Utility.GetAppMode(PCLUtility.sAdFreeLicenseStatusKey));
-            for (int i = 0; i < 5; i++)
+            for (int i = 1; i <= 5; i++)   // one at a time, as the UI thread runs them
+            {
                 Utility.IncreasePositiveExperience();
-            Assert.True(await TestHost.WaitUntil(() => Utility.GetPositiveExperienceCount() == 5));
+                Assert.True(await TestHost.WaitUntil(() => Utility.GetPositiveExperienceCount() == i));
+            }
             Assert.Equal(Utility.AppMode.Free, Utility.GetAppMode(PCLUtility.sAdFreeLicenseStatusKey));
             Assert.True(Utility.ShouldDisplayAd(PCLUtility.sAdFreeLicenseStatusKey));
             Assert.Equal("Free 1.0.0.0", Utility.GetAppVer(PCLUtility.sAdFreeLicenseStatusKey));
