@@ -13,5 +13,9 @@ namespace Windows.UI.Xaml
 		public ResourceDictionary Resources { get; set; } = new ResourceDictionary();
 
 		public ApplicationTheme RequestedTheme { get; set; } = ApplicationTheme.Dark;
+
+		protected virtual void OnLaunched(Windows.ApplicationModel.Activation.LaunchActivatedEventArgs args) { }
+
+		internal void Launch(Windows.ApplicationModel.Activation.LaunchActivatedEventArgs args) => OnLaunched(args);
 	}
 }
