@@ -54,6 +54,28 @@ namespace ClassLibraryUno.Tests
         }
 
         [Fact]
+        public void ElementsAreFoundAnywhereInTheTreeAndTheTitleBarIsSet()
+        {
+            var target = new TextBlock { Name = "tbStatus", Tag = 7 };
+            var panel = new StackPanel();
+            panel.Children.Add(new TextBlock { Name = "tbOther" });
+            panel.Children.Add(target);
+            var root = new Grid();
+            root.Children.Add(new Border());
+            root.Children.Add(panel);
+            Assert.Same(target, Utility.FindElementByNameExhaustive(root, "tbStatus"));
+            Assert.Null(Utility.FindElementByNameExhaustive(root, "tbMissing"));
+            Assert.Same(target, Utility.FindElementByTagExhaustive(root, 7));
+            Assert.Equal(2, Utility.FindElementsByTypeExhaustive<TextBlock>(root).Count);
+            Assert.Same(root, Utility.GetRoot(target));
+
+            Utility.CustomizeTitleBar(PCLUtility.sAdFreeLicenseStatusKey, "Cameras");
+            var view = Windows.UI.ViewManagement.ApplicationView.GetForCurrentView();
+            Assert.Equal("Cameras " + Utility.GetAppVer(PCLUtility.sAdFreeLicenseStatusKey), view.Title);
+            Assert.Equal(Windows.UI.Colors.SandyBrown, view.TitleBar.ForegroundColor);
+        }
+
+        [Fact]
         public void TextBoxesAreValidatedAndColouredAsTheCodeSays()
         {
             var textBox = new TextBox { Text = "12" };
