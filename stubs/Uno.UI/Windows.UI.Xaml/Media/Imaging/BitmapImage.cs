@@ -1,4 +1,4 @@
-// Stand-in for Windows.UI.Xaml.Media.Imaging.BitmapImage: keeps the encoded image and reads its pixel size from the
+// Stand-in for Windows.UI.Xaml.Media.Imaging.BitmapImage: reads the pixel size of the encoded image from the
 // JPEG frame header; nothing is decoded or drawn. Only what the project calls.
 using System;
 using System.IO;
@@ -30,7 +30,6 @@ namespace Windows.UI.Xaml.Media.Imaging
 			private set => SetValue(PixelHeightProperty, value);
 		}
 
-		public byte[] Data { get; private set; }
 
 		public async Task SetSourceAsync(Stream streamSource)
 		{
@@ -49,7 +48,6 @@ namespace Windows.UI.Xaml.Media.Imaging
 				{
 					PixelHeight = (data[i + 5] << 8) | data[i + 6];
 					PixelWidth = (data[i + 7] << 8) | data[i + 8];
-					Data = data;
 					return;
 				}
 				i += 2 + length;
