@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Windows.Storage;
 using Xunit;
 
 namespace ClassLibraryUno.Tests
@@ -24,6 +25,33 @@ namespace ClassLibraryUno.Tests
             Assert.Equal(0, Utility.GetSettingValue<int>("SettingsTest.Missing"));
             Utility.CleanSettingsContaining("SettingsTest.");
             Assert.Equal(3, Utility.GetOrSetDefaultSettingValue("SettingsTest.Count", 3));
+        }
+
+        [Fact]
+        public void SettingsOutliveTheAppWithTheirTypes()
+        {
+            var dto = new DateTimeOffset(2026, 12, 10, 8, 30, 0, 123, TimeSpan.FromHours(1));
+            Utility.SetSettingValue("Persisted.Int", 5);
+            Utility.SetSettingValue("Persisted.Long", 6L);
+            Utility.SetSettingValue("Persisted.UInt", 7u);
+            Utility.SetSettingValue("Persisted.Double", 0.1);
+            Utility.SetSettingValue("Persisted.Bool", true);
+            Utility.SetSettingValue("Persisted.String", "text");
+            Utility.SetSettingValue("Persisted.Shade", Shade.Dark);
+            Utility.SetSettingValue("Persisted.When", dto);
+            Utility.SetSettingValue("Persisted.Removed", 1);
+            Utility.CleanSettingsContaining("Persisted.Removed");
+
+            var values = new ApplicationDataContainer().Values;   // as the next start reads them
+            Assert.Equal(5, values["Persisted.Int"]);
+            Assert.Equal(6L, values["Persisted.Long"]);
+            Assert.Equal(7u, values["Persisted.UInt"]);
+            Assert.Equal(0.1, values["Persisted.Double"]);
+            Assert.Equal(true, values["Persisted.Bool"]);
+            Assert.Equal("text", values["Persisted.String"]);
+            Assert.Equal("Dark", values["Persisted.Shade"]);
+            Assert.Equal(dto, values["Persisted.When"]);
+            Assert.False(values.ContainsKey("Persisted.Removed"));
         }
 
         [Fact]
