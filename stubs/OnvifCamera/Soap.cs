@@ -596,12 +596,7 @@ namespace OnvifCamera
                     return Reply(trc, sOp, _state.listRecordings.Select(r => new XElement(trc + "RecordingItem",
                         new XElement(tt + "RecordingToken", r.sToken),
                         new XElement(tt + "Configuration",
-                            new XElement(tt + "Source",
-                                new XElement(tt + "SourceId", _sBaseUrl),
-                                new XElement(tt + "Name", r.sSourceName),
-                                new XElement(tt + "Location", r.sSourceName),
-                                new XElement(tt + "Description", "Recording of " + r.sSourceName),
-                                new XElement(tt + "Address", _sBaseUrl)),
+                            Source(r),
                             new XElement(tt + "Content", r.sSourceName),
                             new XElement(tt + "MaximumRetentionTime", "P30D")),
                         new XElement(tt + "Tracks", new XElement(tt + "Track",
@@ -619,6 +614,13 @@ namespace OnvifCamera
             throw NotSupported(sOp);
         }
 
+        XElement Source(Recording r) => new XElement(tt + "Source",
+            new XElement(tt + "SourceId", _sBaseUrl),
+            new XElement(tt + "Name", r.sSourceName),
+            new XElement(tt + "Location", r.sSourceName),
+            new XElement(tt + "Description", "Recording of " + r.sSourceName),
+            new XElement(tt + "Address", _sBaseUrl));
+
         XElement Search(string sOp, XElement x)
         {
             switch (sOp)
@@ -633,6 +635,19 @@ namespace OnvifCamera
                     string sSearchToken = "Search_" + (_state.dictSearches.Count + 1);
                     _state.dictSearches[sSearchToken] = int.Parse(Arg(x, "MaxMatches") ?? "0", CultureInfo.InvariantCulture);
                     return Reply(tse, sOp, new XElement(tse + "SearchToken", sSearchToken));
+                case "GetRecordingSearchResults":
+                    if (!_state.dictSearches.TryGetValue(Arg(x, "SearchToken") ?? "", out int iMaxMatches))
+                        throw InvalidArg("ter:InvalidToken", "No search with token " + Arg(x, "SearchToken"));
+                    int iMaxResults = int.Parse(Arg(x, "MaxResults") ?? int.MaxValue.ToString(), CultureInfo.InvariantCulture);
+                    return Reply(tse, sOp, new XElement(tse + "ResultList",
+                        new XElement(tt + "SearchState", "Completed"),
+                        _state.listRecordings.Take(Math.Min(iMaxMatches, iMaxResults)).Select(r => new XElement(tt + "RecordingInformation",
+                            new XElement(tt + "RecordingToken", r.sToken),
+                            Source(r),
+                            new XElement(tt + "EarliestRecording", Time(r.dtFrom)),
+                            new XElement(tt + "LatestRecording", Time(r.dtUntil)),
+                            new XElement(tt + "Content", r.sSourceName),
+                            new XElement(tt + "RecordingStatus", "Stopped")))));
             }
             throw NotSupported(sOp);
         }

@@ -121,6 +121,7 @@ namespace ClassLibraryUno.Tests
             Assert.Null(await IPSecurity.GetSnapshotURLAsync(ni.onvifDevice, "NoSuchProfile", "admin", "secret"));
             Assert.Equal(5, (await IPSecurity.GetMediaProfilesAsync(ni, dt)).Length);
             Assert.True(await IPSecurity.SetSynchronizationPointAsync(ni, "Profile_1", dt));
+            Assert.False(await IPSecurity.SetSynchronizationPointAsync(ni, "NoSuchProfile", dt));   // refused by the camera
             Assert.Equal(1, Locked(s => s.iSynchronizationPoints));
         }
 
@@ -179,11 +180,14 @@ namespace ClassLibraryUno.Tests
             Assert.True(await IPSecurity.SetPresetAsync(sAddress, "admin", "secret", dt, sPTZ, "Profile_1", "Gate"));
             PTZPreset preset = (await IPSecurity.GetPresetsAsync(sAddress, "admin", "secret", dt, sPTZ, "Profile_1")).Single();
             Assert.Equal("Gate", new PresetViewModel(preset).ToString());
+            Assert.False(await IPSecurity.SetPresetAsync(sAddress, "admin", "secret", dt, sPTZ, "Profile_1", "Gate"));   // refused: the name is taken
+            Assert.False(await IPSecurity.GotoPresetAsync(sAddress, "admin", "secret", dt, sPTZ, "Profile_1", "NoSuchPreset"));
             Position(0, 0, 0);
             Assert.True(await IPSecurity.GotoPresetAsync(sAddress, "admin", "secret", dt, sPTZ, "Profile_1", preset.token));
             Assert.Equal((0.5, -0.25, 0.75), Locked(s => (s.dPan, s.dTilt, s.dZoom)));
             Assert.True(await IPSecurity.RemovePresetAsync(sAddress, "admin", "secret", dt, sPTZ, "Profile_1", preset.token));
             Assert.Empty(Locked(s => s.listPresets));
+            Assert.False(await IPSecurity.RemovePresetAsync(sAddress, "admin", "secret", dt, sPTZ, "Profile_1", preset.token));
         }
 
         [Fact]
@@ -237,7 +241,7 @@ namespace ClassLibraryUno.Tests
             System.DateTime dt = await DeviceTimeAsync();
             Assert.Equal(new[] { "Recording_1", "Recording_2" }, (await ONVIFRecordingClientUtility.GetRecordingsAsync(od, "admin", "secret", dt)).Select(r => r.RecordingToken));
             Assert.Equal(new[] { "RecordingJob_1", "RecordingJob_2" }, (await ONVIFRecordingClientUtility.GetRecordingJobAsync(od, "admin", "secret", dt)).Select(j => j.JobToken));
-            await ONVIFSearchClientUtility.FindRecordings(Windows.UI.Core.CoreDispatcher.Main, od, "admin", "secret", dt);
+            Assert.Equal(new[] { "Recording_1", "Recording_2" }, (await ONVIFSearchClientUtility.FindRecordings(Windows.UI.Core.CoreDispatcher.Main, od, "admin", "secret", dt)).Select(r => r.RecordingToken));
             Assert.Equal(int.MaxValue, Locked(s => s.dictSearches.Single().Value));
         }
 

@@ -111,6 +111,7 @@ namespace ClassLibraryUno.Tests
             var bitmap = Assert.IsType<BitmapImage>(image.Source);
             Assert.Equal((640, 360), (bitmap.PixelWidth, bitmap.PixelHeight));
             Assert.Equal(4, listStatus.Count);
+            Assert.Contains("Resolution: 640x360", decoder.VideoInfo());
 
             var failing = new MJPEGDecoder { img = new Image(), sURL = camera.sBaseUrl + "/mjpeg", sUserName = "admin", sPassword = "wrong", bPause = new BoolClass(false) };
             failing.StartDecoding();

@@ -31,17 +31,29 @@ namespace ClassLibraryUno.ServiceReferenceONVIF {
         public string JobToken;
     }
 
+    // What ONVIFSearchClientUtility.FindRecordings reads of a search's results: each recording's token.
+
+    [XmlType(Namespace = OnvifNs.tt)]
+    public class FindRecordingResultList {
+        [XmlElement("RecordingInformation")]
+        [Newtonsoft.Json.JsonConverter(typeof(CustomJsonConverter<RecordingInformation>))]
+        public RecordingInformation[] RecordingInformation;
+    }
+
+    [XmlType(Namespace = OnvifNs.tt)]
+    public class RecordingInformation {
+        public string RecordingToken;
+    }
+
     // Named by the recording and search clients only; no member is read.
     public class ArrayOfFileProgress { }
     public class EventFilter { }
     public class FindEventResultList { }
     public class FindMetadataResultList { }
     public class FindPTZPositionResultList { }
-    public class FindRecordingResultList { }
     public class MediaAttributes { }
     public class MetadataFilter { }
     public class PTZPositionFilter { }
-    public class RecordingInformation { }
     public class RecordingJobConfiguration { }
     public class RecordingSummary { }
     public class SearchScope { }

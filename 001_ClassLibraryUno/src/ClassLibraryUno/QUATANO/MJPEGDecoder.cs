@@ -91,6 +91,8 @@ namespace ClassLibraryUno.QUATANO
 										{
 
 										img.Source = bitmap;
+										iWidth = bitmap.PixelWidth;
+										iHeight = bitmap.PixelHeight;
 										iFrameCount++;
 										ShowStatus("", false);
 										}

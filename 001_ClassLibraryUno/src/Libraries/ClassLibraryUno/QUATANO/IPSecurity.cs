@@ -1083,8 +1083,7 @@ namespace ClassLibraryUno.QUATANO
             {
                 PCLUtility.AddLog("Sending command SetSynchronizationPoint...");
                 MediaClient mediaClient = new MediaClient(ni.onvifDevice.sMediaServiceXAddr, ni.sUserName, ni.sPassword, dtONVIFDevicetime);
-                await mediaClient.SetSynchronizationPointAsync(sProfileToken);
-                bSuccess = true;
+                bSuccess = await mediaClient.SetSynchronizationPointAsync(sProfileToken);
             }
             catch (Exception ex)
             {
@@ -1601,8 +1600,7 @@ namespace ClassLibraryUno.QUATANO
                 PTZClient ptzClient = new PTZClient(sPTZXAddr, sUserName, sPassword, dtONVIFDevicetime);
                 if (ptzClient != null)
                 {
-                    await ptzClient.RemovePresetAsync(sProfileToken, sPresetToken);
-                    bSucceeded = true;
+                    bSucceeded = await ptzClient.RemovePresetAsync(sProfileToken, sPresetToken);
                 }
                 else
                     bSucceeded = false;
@@ -1623,8 +1621,7 @@ namespace ClassLibraryUno.QUATANO
                 PTZClient ptzClient = new PTZClient(sPTZXAddr, sUserName, sPassword, dtONVIFDevicetime);
                 if (ptzClient != null)
                 {
-                    await ptzClient.SetPresetAsync(sProfileToken, sPresetUniqueName, sPresetToken);
-                    bSucceeded = true;
+                    bSucceeded = await ptzClient.SetPresetAsync(sProfileToken, sPresetUniqueName, sPresetToken) != null;
                 }
                 else
                     bSucceeded = false;
@@ -1647,8 +1644,7 @@ namespace ClassLibraryUno.QUATANO
                     dtONVIFDevicetime);
                 if (ptzClient != null)
                 {
-                    await ptzClient.GotoPresetAsync(sProfileToken, sPresetToken, null);
-                    bSuccess = true;
+                    bSuccess = await ptzClient.GotoPresetAsync(sProfileToken, sPresetToken, null);
                 }
                 else
                     bSuccess = false;

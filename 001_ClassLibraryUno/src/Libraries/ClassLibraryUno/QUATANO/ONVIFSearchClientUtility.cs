@@ -35,6 +35,9 @@ namespace ClassLibraryUno.QUATANO
                         );
                 bool bKeepAlive =
                     string.IsNullOrEmpty(sSR);
+                aRI = (await spc.GetRecordingSearchResultsAsync(
+                            new GetRecordingSearchResultsRequest(sSR, 1, int.MaxValue, "PT5S")
+                        )).RecordingInformation;
             }
             catch (Exception ex)
             {
