@@ -55,6 +55,13 @@ namespace Trial_Simulator.Droid.Tests
             Assert.Equal("Cameras", list.GetValue(ListViewBase.HeaderProperty));
             Assert.Equal("Cameras", header.Getter(list, null));
 
+            var textBlock = new TextBlock();                                                         // an added builder's own property
+            var text = Provider.GetBindableTypeByType(typeof(TextBlock)).GetProperty("Text");
+            text.Setter(textBlock, "Door", null);
+            Assert.Equal("Door", textBlock.Text);
+            Assert.Equal("Door", text.Getter(textBlock, null));
+            Assert.NotNull(Provider.GetBindableTypeByType(typeof(FrameworkElement)).GetProperty("DataContext"));
+
             var frame = new Frame();                                                                 // Page's builder
             frame.Navigate(typeof(TrialSimulator.MainPage));
             Assert.Same(frame, Provider.GetBindableTypeByType(typeof(TrialSimulator.MainPage)).GetProperty("Frame").Getter(frame.Content, null));

@@ -16,6 +16,18 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"RowDefinitions", typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.RowDefinition>),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Controls.Grid)instance).RowDefinitions,
+				null
+			);
+
+			bindableType.AddProperty(
+				"ColumnDefinitions", typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.ColumnDefinition>),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Controls.Grid)instance).ColumnDefinitions,
+				null
+			);
+
 			return bindableType;
 		}
 

@@ -16,6 +16,12 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Content", typeof(object),
+				(instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, precedence),
+				(instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, value, precedence)
+			);
+
 			return bindableType;
 		}
 

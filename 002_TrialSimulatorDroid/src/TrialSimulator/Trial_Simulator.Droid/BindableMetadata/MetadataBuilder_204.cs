@@ -15,6 +15,12 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Path", typeof(string),
+				(instance, precedence) => ((global::Windows.UI.Xaml.PropertyPath)instance).Path,
+				null
+			);
+
 			return bindableType;
 		}
 

@@ -16,6 +16,18 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Property", typeof(global::Windows.UI.Xaml.DependencyProperty),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Setter)instance).Property,
+				(instance, value, precedence) => ((global::Windows.UI.Xaml.Setter)instance).Property = (global::Windows.UI.Xaml.DependencyProperty)value
+			);
+
+			bindableType.AddProperty(
+				"Value", typeof(object),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Setter)instance).Value,
+				(instance, value, precedence) => ((global::Windows.UI.Xaml.Setter)instance).Value = (object)value
+			);
+
 			return bindableType;
 		}
 

@@ -15,6 +15,18 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Name", typeof(string),
+				(instance, precedence) => ((global::Windows.UI.Xaml.VisualState)instance).Name,
+				(instance, value, precedence) => ((global::Windows.UI.Xaml.VisualState)instance).Name = (string)value
+			);
+
+			bindableType.AddProperty(
+				"Storyboard", typeof(global::Windows.UI.Xaml.Media.Animation.Storyboard),
+				(instance, precedence) => ((global::Windows.UI.Xaml.VisualState)instance).Storyboard,
+				(instance, value, precedence) => ((global::Windows.UI.Xaml.VisualState)instance).Storyboard = (global::Windows.UI.Xaml.Media.Animation.Storyboard)value
+			);
+
 			return bindableType;
 		}
 

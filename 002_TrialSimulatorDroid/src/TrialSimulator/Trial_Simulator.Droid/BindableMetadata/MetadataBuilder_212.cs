@@ -15,6 +15,18 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Name", typeof(string),
+				(instance, precedence) => ((global::Windows.UI.Xaml.VisualStateGroup)instance).Name,
+				(instance, value, precedence) => ((global::Windows.UI.Xaml.VisualStateGroup)instance).Name = (string)value
+			);
+
+			bindableType.AddProperty(
+				"States", typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState>),
+				(instance, precedence) => ((global::Windows.UI.Xaml.VisualStateGroup)instance).States,
+				null
+			);
+
 			return bindableType;
 		}
 

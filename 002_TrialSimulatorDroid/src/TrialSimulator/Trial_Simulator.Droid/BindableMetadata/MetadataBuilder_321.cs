@@ -16,6 +16,18 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Child", typeof(global::Android.Views.View),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Controls.Border)instance).Child,
+				(instance, value, precedence) => ((global::Windows.UI.Xaml.Controls.Border)instance).Child = (global::Android.Views.View)value
+			);
+
+			bindableType.AddProperty(
+				"CornerRadius", typeof(global::Windows.UI.Xaml.CornerRadius),
+				(instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.Border.CornerRadiusProperty, precedence),
+				(instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.Border.CornerRadiusProperty, value, precedence)
+			);
+
 			return bindableType;
 		}
 

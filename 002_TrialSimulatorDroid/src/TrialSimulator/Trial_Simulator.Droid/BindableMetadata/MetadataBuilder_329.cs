@@ -15,6 +15,12 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Width", typeof(global::Windows.UI.Xaml.GridLength),
+				(instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ColumnDefinition.WidthProperty, precedence),
+				(instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ColumnDefinition.WidthProperty, value, precedence)
+			);
+
 			return bindableType;
 		}
 

@@ -15,6 +15,12 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Placement", typeof(global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase)instance).Placement,
+				(instance, value, precedence) => { if (value != null) { ((global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase)instance).Placement = (global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode)value; } }
+			);
+
 			return bindableType;
 		}
 

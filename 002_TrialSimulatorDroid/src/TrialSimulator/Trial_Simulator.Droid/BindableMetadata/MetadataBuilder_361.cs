@@ -16,6 +16,18 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Source", typeof(global::Windows.UI.Xaml.Media.ImageSource),
+				(instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.Image.SourceProperty, precedence),
+				(instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.Image.SourceProperty, value, precedence)
+			);
+
+			bindableType.AddProperty(
+				"Stretch", typeof(global::Windows.UI.Xaml.Media.Stretch),
+				(instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.Image.StretchProperty, precedence),
+				(instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.Image.StretchProperty, value, precedence)
+			);
+
 			return bindableType;
 		}
 

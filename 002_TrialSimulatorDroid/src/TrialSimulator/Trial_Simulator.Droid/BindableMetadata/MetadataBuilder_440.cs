@@ -16,6 +16,12 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Orientation", typeof(global::Windows.UI.Xaml.Controls.Orientation),
+				(instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.StackPanel.OrientationProperty, precedence),
+				(instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.StackPanel.OrientationProperty, value, precedence)
+			);
+
 			return bindableType;
 		}
 

@@ -15,6 +15,18 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"KeyTime", typeof(global::Windows.UI.Xaml.Media.Animation.KeyTime),
+				(instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, precedence),
+				(instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, value, precedence)
+			);
+
+			bindableType.AddProperty(
+				"Value", typeof(object),
+				(instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, precedence),
+				(instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, value, precedence)
+			);
+
 			return bindableType;
 		}
 

@@ -16,6 +16,12 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"Children", typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.Animation.Timeline>),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Media.Animation.Storyboard)instance).Children,
+				null
+			);
+
 			return bindableType;
 		}
 

@@ -15,6 +15,18 @@ namespace Trial_Simulator.Droid
 				bindableType.AddActivator(CreateInstance);
 			}
 
+			bindableType.AddProperty(
+				"SourcePageType", typeof(global::System.Type),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Navigation.PageStackEntry)instance).SourcePageType,
+				null
+			);
+
+			bindableType.AddProperty(
+				"Parameter", typeof(object),
+				(instance, precedence) => ((global::Windows.UI.Xaml.Navigation.PageStackEntry)instance).Parameter,
+				null
+			);
+
 			return bindableType;
 		}
 
