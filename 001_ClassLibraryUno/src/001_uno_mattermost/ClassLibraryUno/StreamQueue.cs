@@ -49,6 +49,7 @@ namespace ClassLibraryUno
             catch (Exception ex)
             {
                 string message = ex.Message;
+                throw;
             }
             return byteResult;
         }
