@@ -214,7 +214,7 @@ namespace ClassLibraryUno
             bBusy = false;
             if (iRead < 0 || iRead == 0)
             {
-                return iRead;
+                return iRead == 0 ? -1 : iRead;
             }
             else
             {
@@ -347,6 +347,7 @@ namespace ClassLibraryUno
             catch (Exception e)
             {
                 Utility.WriteLine("Exception in get():" + PCLUtility.RetrieveStackTrace(e));
+                throw new System.IO.IOException(e.Message, e);
             }
             return bReturn;
         }
@@ -373,7 +374,10 @@ namespace ClassLibraryUno
                 {
                     Utility.WriteLine("_iReadStartIndex == abBuffer.Length");
                 }
-                bReturn = abBuffer[_iReadStartIndex++];
+                lock (this)
+                {
+                    bReturn = abBuffer[_iReadStartIndex++];
+                }
                 if (_iReadStartIndex == abBuffer.Length)
                 {
                     Utility.WriteLine("_iReadStartIndex == abBuffer.Length");
@@ -395,6 +399,7 @@ namespace ClassLibraryUno
             catch (Exception e)
             {
                 Utility.WriteLine("Exception in get():" + PCLUtility.RetrieveStackTrace(e));
+                throw new System.IO.IOException(e.Message, e);
             }
             return bReturn;
         }

@@ -80,6 +80,9 @@ namespace ClassLibraryUno.Tests
             Assert.True(buffer.takeBytes(abRest, 0, 35));
             Assert.Equal(Enumerable.Range(65, 35).Select(i => (byte)i), abRest);
             Assert.Equal(0, buffer.getDataLength());
+            buffer.StartAutoWriteAsync(source);                             // the source has ended: the writer stops and the reader is told
+            Assert.True(await TestHost.WaitUntil(() => buffer.IsDisposed));
+            await Assert.ThrowsAsync<IOException>(() => buffer.takeByteAsync());
         }
 
         [Fact]
