@@ -184,7 +184,10 @@ namespace ClassLibraryUno.QUATANO
 							//Find remianing JPEG length and boundary
 							while (!bClose.bValue)
 								{
-								listData.Add((byte)usr.Read());
+								int iReadByte = usr.Read();
+								if (iReadByte < 0)
+									return;
+								listData.Add((byte)iReadByte);
 								bool bLastCharIsBoundary = false;
 								if (listData.Count < abBoundary.Length)
 									bLastCharIsBoundary = false;
