@@ -43,6 +43,7 @@ namespace OnvifCamera
 
     public class CameraState
     {
+        // null: a camera that answers GetDeviceInformation with a fault and has no name scope
         public string sManufacturer = "TrialSim";
         public string sModel = "TS-IPC100";
         public string sFirmwareVersion = "1.0.0";

@@ -210,7 +210,7 @@ namespace OnvifCamera
                         new XElement(tt + "TimeZone", new XElement(tt + "TZ", "UTC0")),
                         xeDateTime("UTCDateTime"),
                         xeDateTime("LocalDateTime")));
-                case "GetDeviceInformation":
+                case "GetDeviceInformation" when _state.sManufacturer != null:
                     return Reply(tds, sOp,
                         new XElement(tds + "Manufacturer", _state.sManufacturer),
                         new XElement(tds + "Model", _state.sModel),
@@ -219,7 +219,7 @@ namespace OnvifCamera
                         new XElement(tds + "HardwareId", _state.sHardwareId));
                 case "GetScopes":
                     return Reply(tds, sOp, new[] { "type/video_encoder", "type/ptz", "name/" + _state.sManufacturer, "hardware/" + _state.sModel, "Profile/Streaming" }
-                        .Select(sScope => new XElement(tds + "Scopes", new XElement(tt + "ScopeDef", "Fixed"), new XElement(tt + "ScopeItem", "onvif://www.onvif.org/" + sScope))));
+                        .Where(sScope => sScope != "name/").Select(sScope => new XElement(tds + "Scopes", new XElement(tt + "ScopeDef", "Fixed"), new XElement(tt + "ScopeItem", "onvif://www.onvif.org/" + sScope))));
                 case "GetCapabilities":
                     List<string> listCategories = Args(x, "Category").ToList();
                     bool Wanted(string sCategory) => listCategories.Count == 0 || listCategories.Contains("All") || listCategories.Contains(sCategory);

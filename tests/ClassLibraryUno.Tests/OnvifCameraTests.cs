@@ -68,6 +68,15 @@ namespace ClassLibraryUno.Tests
         }
 
         [Fact]
+        public async Task ACameraThatGivesNoDeviceInformationIsSetUpFromItsScopes()
+        {
+            State.sManufacturer = null;
+            ONVIFDevice d = await RetrieveAsync();
+            Assert.Equal((null, "TS-IPC100", null), (d.sMake, d.sModel, d.sError));
+            Assert.Contains("IH360x640", d.aPofile.Select(p => p.token));
+        }
+
+        [Fact]
         public async Task AWrongPasswordOrACameraThatIsNotThereGivesAnError()
         {
             ONVIFDevice d = await RetrieveAsync("wrong");
@@ -162,6 +171,12 @@ namespace ClassLibraryUno.Tests
             Assert.True(await TestHost.WaitUntil(() => Locked(s => (s.dPanVelocity, s.dZoomVelocity)) == (-0.5, 1)));
             bActive.bValue = false;
             Assert.True(await TestHost.WaitUntil(() => Locked(s => (s.dPanVelocity, s.dZoomVelocity)) == (0, 0)));
+
+            // A pan and tilt camera without zoom
+            Position(0, 0, 0);
+            options.Spaces.ContinuousZoomVelocitySpace = null;
+            IPSecurity.DoContinuousPTZ(ni, "Profile_1", 0.5, 0, 1, dt, options, new BoolClass(false));
+            Assert.True(await TestHost.WaitUntil(() => Locked(s => s.dPan) > 0));
 
             // A camera with relative moves only: one step of pan and zoom
             Position(0, 0, 0);

@@ -335,7 +335,7 @@ namespace ClassLibraryUno.QUATANO
                         }
                         if (bCallerDisposed.bValue)
                             return;
-                        if (d.sMake.Trim().ToLower() != "rtt")
+                        if (d.sMake?.Trim().ToLower() != "rtt")
                         {
 
                             await ConfigureProfile(StatusPropertySetter, bCallerDisposed, d, sUserName, sPassword,
@@ -535,6 +535,8 @@ namespace ClassLibraryUno.QUATANO
             catch (Exception et)
             {
                 Utility.LogMessageJsonExAsynch("Exception from SetUpQUATANO():", et);
+                d.sError = "Error happened during media setup.";
+                callbackONVIFDeviceInfoCallback(d, oState);
             }
         }
         public async static Task RetrieveMediaProfiles(ONVIFDevice d, string sUserName, string sPassword, DateTime dtONVIFDevicetime,
@@ -1226,9 +1228,12 @@ namespace ClassLibraryUno.QUATANO
                                 fPTUnitsAcrossYAxis = yRange.Max - yRange.Min;
                                 fPTUnitsCenteredAtXAxis = (xRange.Max + xRange.Min) / 2;
                                 fPTUnitsCenteredAtYAxis = (yRange.Max + yRange.Min) / 2;
-                                var aZRange = ptzConfigurationOptions.Spaces.ContinuousZoomVelocitySpace[0].XRange;
-                                fZoomUnitsAcrossXAxis = aZRange.Max - aZRange.Min;
-                                fZoomUnitsCenteredAtXAxis = (aZRange.Max + aZRange.Min) / 2;
+                                var aZRange = ptzConfigurationOptions.Spaces.ContinuousZoomVelocitySpace?.FirstOrDefault()?.XRange;
+                                if (aZRange != null)
+                                {
+                                    fZoomUnitsAcrossXAxis = aZRange.Max - aZRange.Min;
+                                    fZoomUnitsCenteredAtXAxis = (aZRange.Max + aZRange.Min) / 2;
+                                }
                             }
                             var ptzSpeed = new PTZSpeed();
                             if (dChangePTRatioToLimit != 0 || dChangeTiltRatioToLimit != 0)
@@ -1303,7 +1308,14 @@ namespace ClassLibraryUno.QUATANO
                             finally
                             {
                                 PCLUtility.AddLog("Sending stop command to stop either continuous or relative move.  bPTZActive: " + bPTZActive.bValue);
-                                await ptzClient.StopAsync(sProfileToken, true, true);
+                                try
+                                {
+                                    await ptzClient.StopAsync(sProfileToken, true, true);
+                                }
+                                catch (Exception eStop)
+                                {
+                                    PCLUtility.AddLogEx(eStop);
+                                }
                             }
                         }).Start();
                     }
