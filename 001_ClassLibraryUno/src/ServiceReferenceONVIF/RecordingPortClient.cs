@@ -31,10 +31,11 @@ namespace ClassLibraryUno.ServiceReferenceONVIF {
         public string JobToken;
     }
 
-    // What ONVIFSearchClientUtility.FindRecordings reads of a search's results: each recording's token.
+    // What ONVIFSearchClientUtility.FindRecordings reads of a search's results: its state and each recording's token.
 
     [XmlType(Namespace = OnvifNs.tt)]
     public class FindRecordingResultList {
+        public SearchState SearchState;
         [XmlElement("RecordingInformation")]
         [Newtonsoft.Json.JsonConverter(typeof(CustomJsonConverter<RecordingInformation>))]
         public RecordingInformation[] RecordingInformation;

@@ -35,9 +35,16 @@ namespace ClassLibraryUno.QUATANO
                         );
                 bool bKeepAlive =
                     string.IsNullOrEmpty(sSR);
-                aRI = (await spc.GetRecordingSearchResultsAsync(
-                            new GetRecordingSearchResultsRequest(sSR, 1, int.MaxValue, "PT5S")
-                        )).RecordingInformation;
+                bool bDone = false;
+                while (!bDone)
+                {
+                    var rl = await spc.GetRecordingSearchResultsAsync(
+                                new GetRecordingSearchResultsRequest(sSR, 1, int.MaxValue, "PT5S")
+                            );
+                    if (rl.RecordingInformation != null)
+                        aRI = aRI == null ? rl.RecordingInformation : aRI.Concat(rl.RecordingInformation).ToArray();
+                    bDone = rl.SearchState != SearchState.Searching && rl.SearchState != SearchState.Queued;
+                }
             }
             catch (Exception ex)
             {
