@@ -93,6 +93,9 @@ namespace ClassLibraryUno.Tests
             int iAudioData = (int)BE32(ab, audioTable["stco"].iOffset + 16);
             Assert.Equal(new byte[] { 0x21, 0x10, 0x05, 0x21, 0x10, 0x06, 0x07 }, ab.Skip(iAudioData).Take(7));
             Assert.Equal(ab.Length, iAudioData + 7);
+
+            decoder.iWidth = 0;   // no frame was grabbed
+            Assert.False(await Utility.FinishRecording(CoreDispatcher.Main, file, decoder));
         }
     }
 }

@@ -1864,6 +1864,7 @@ namespace ClassLibraryUno
                 {
                     ShowMessageAsync(dispatcher, "Grabbing a frame failed.  Width: " + uiWidth.ToString() + " Height: " + uiHeight.ToString());
                     bSuccess = false;
+                    return bSuccess;
                 }
 
                 MP4BOX_ChunkOffsetBox boxChunkOffsetBoxVideo = new MP4BOX_ChunkOffsetBox();
