@@ -106,7 +106,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF {
 
                         PCLUtility.AddLog(sResponse);
 
-                        sResponse = sResponse.Replace("OSD=\"true\" Rotation=\"false\" OSD=\"true\"", "Rotation=\"false\" OSD=\"true\"").Replace("SerialPorts=\"0\" DigitalInputs=\"2\" SerialPorts=\"0\"", "SerialPorts=\"0\" DigitalInputs=\"2\"").Replace(">-INF<", $">{float.MinValue}<").Replace(">INF<", $">{float.MaxValue}<");
+                        sResponse = sResponse.Replace("OSD=\"true\" Rotation=\"false\" OSD=\"true\"", "Rotation=\"false\" OSD=\"true\"").Replace("SerialPorts=\"0\" DigitalInputs=\"2\" SerialPorts=\"0\"", "SerialPorts=\"0\" DigitalInputs=\"2\"").Replace(">-INF<", $">{float.MinValue.ToString(System.Globalization.CultureInfo.InvariantCulture)}<").Replace(">INF<", $">{float.MaxValue.ToString(System.Globalization.CultureInfo.InvariantCulture)}<");
 
                         XElement xeResponse = null;
 
