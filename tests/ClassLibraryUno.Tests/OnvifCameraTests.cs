@@ -17,7 +17,7 @@ namespace ClassLibraryUno.Tests
     using PTZPreset = ClassLibraryUno.ServiceReferenceONVIF.PTZPreset;
     using VideoEncoding = ClassLibraryUno.ServiceReferenceONVIF.VideoEncoding;
 
-    /// <summary>The ONVIF jobs (L1-L6) against the stand-in camera, and the JSON, settings and view models built from their results.</summary>
+    /// <summary>The ONVIF jobs against the stand-in camera, and the JSON, settings and view models built from their results.</summary>
     public class OnvifCameraTests : IDisposable
     {
         readonly CameraServer camera = new CameraServer(TestHost.FreePort(), "admin", "secret");
