@@ -563,9 +563,9 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
         /// <summary>
         /// LoadCertificates
         /// </summary>
-        public async Task<bool> LoadCertificatesAsync(Certificate[] QUATANOCertificate)
+        public async Task<bool> LoadCertificatesAsync(Certificate[] NVTCertificate)
         {
-            return await this.CallSOAPServiceONVIFResponseAsync<bool> ("",new SoapParam(QUATANOCertificate,"QUATANOCertificate"));
+            return await this.CallSOAPServiceONVIFResponseAsync<bool> ("",new SoapParam(NVTCertificate,"NVTCertificate"));
             
         }
         
