@@ -227,7 +227,8 @@ namespace ClassLibraryUno.Tests
             Assert.Equal(new[] { "AccessPoint 1", "AccessPoint 2" }, (await IPSecurity.GetAccessPointInfoListAsync(od, "admin", "secret", dt)).Select(a => a.Name));
             Assert.Equal("AccessPoint_2", (await IPSecurity.GetAccessPointInfoAsync(new[] { "AccessPoint_2" }, od, "admin", "secret", dt)).Single().token);
             Assert.True((await IPSecurity.GetAccessPointStateAsync("AccessPoint_2", od, "admin", "secret", dt)).Enabled);
-            await IPSecurity.DisableAccessPointAsync("AccessPoint_2", od, "admin", "secret", dt);
+            Assert.True(await IPSecurity.DisableAccessPointAsync("AccessPoint_2", od, "admin", "secret", dt));
+            Assert.False(await IPSecurity.DisableAccessPointAsync("AccessPoint_3", od, "admin", "secret", dt));   // no such access point
             Assert.False((await IPSecurity.GetAccessPointStateAsync("AccessPoint_2", od, "admin", "secret", dt)).Enabled);
             await IPSecurity.EnableAccessPointAsync("AccessPoint_2", od, "admin", "secret", dt);
             Assert.True(Locked(s => s.dictAccessPointEnabled["AccessPoint_2"]));
@@ -235,10 +236,11 @@ namespace ClassLibraryUno.Tests
             Assert.Equal(new[] { "Door_1", "Door_2" }, (await IPSecurity.GetDoorInfoListAsync(od, "admin", "secret", dt)).Select(di => di.token));
             async Task<string> Mode() => (await IPSecurity.GetDoorStateAsync("Door_1", od, "admin", "secret", dt)).DoorMode;
             Assert.Equal("Locked", await Mode());
-            await IPSecurity.UnlockDoorAsync("Door_1", od, "admin", "secret", dt);
+            Assert.True(await IPSecurity.UnlockDoorAsync("Door_1", od, "admin", "secret", dt));
             Assert.Equal("Unlocked", await Mode());
             await IPSecurity.LockDownDoorAsync("Door_1", od, "admin", "secret", dt);
             Assert.Equal("LockedDown", await Mode());
+            Assert.False(await IPSecurity.UnlockDoorAsync("Door_1", od, "admin", "secret", dt));   // refused while locked down
             await IPSecurity.LockOpenDoorAsync("Door_1", od, "admin", "secret", dt);   // releases the lock-down first
             Assert.Equal("LockedOpen", await Mode());
             await IPSecurity.LockOpenReleaseDoorAsync("Door_1", od, "admin", "secret", dt);

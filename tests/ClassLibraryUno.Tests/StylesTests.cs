@@ -87,5 +87,15 @@ namespace ClassLibraryUno.Tests
             if (sPart == "NormalGlyph")
                 Assert.Equal(sKey == "BackButtonStyle" ? "\uE071" : "\uE0BA", ((TextBlock)nameScope.FindName(sPart)).Text);
         }
+
+        [Theory]
+        [InlineData("HorizontalScrollViewerStyle")]
+        [InlineData("VerticalScrollViewerStyle")]
+        public void AScrollViewerStyleShowsTheScrollBarOfTheWayItScrollsOnly(string sKey)
+        {
+            var scrollViewer = new ScrollViewer { Style = (Style)GlobalStaticResources.FindResource(sKey) };
+            foreach (var (mode, bar) in new[] { (ScrollViewer.HorizontalScrollModeProperty, ScrollViewer.HorizontalScrollBarVisibilityProperty), (ScrollViewer.VerticalScrollModeProperty, ScrollViewer.VerticalScrollBarVisibilityProperty) })
+                Assert.Equal((ScrollMode)scrollViewer.GetValue(mode) == ScrollMode.Enabled ? ScrollBarVisibility.Auto : ScrollBarVisibility.Disabled, scrollViewer.GetValue(bar));
+        }
     }
 }

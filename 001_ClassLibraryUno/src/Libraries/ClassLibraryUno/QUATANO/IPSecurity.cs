@@ -1774,33 +1774,35 @@ namespace ClassLibraryUno.QUATANO
             }
             return aps;
         }
-        public async static Task EnableAccessPointAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
+        public async static Task<bool> EnableAccessPointAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
             DateTime dtONVIFDeviceTime)
         {
             try
             {
                 PACSPortClient pacsClient = new PACSPortClient(od.sAccessControlServiceXAddr, sUserName, sPassword, dtONVIFDeviceTime);
-                await pacsClient.EnableAccessPointAsync(sToken);
+                return await pacsClient.EnableAccessPointAsync(sToken);
             }
             catch(Exception e)
             {
                 Utility.LogMessageJsonExAsynch("Exception from EnableAccessPoint():", e);
             }
+            return false;
         }
 
-        public async static Task DisableAccessPointAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
+        public async static Task<bool> DisableAccessPointAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
             DateTime dtONVIFDevicetime)
         {
             try
             {
                 PACSPortClient pacsClient =
                         new PACSPortClient(od.sAccessControlServiceXAddr, sUserName, sPassword, dtONVIFDevicetime);
-                await pacsClient.DisableAccessPointAsync(sToken);
+                return await pacsClient.DisableAccessPointAsync(sToken);
             }
             catch(Exception e)
             {
                 Utility.LogMessageJsonExAsynch("Exception from EnableAccessPoint():", e);
             }
+            return false;
         }
         
         //Door Control operation section
@@ -1844,35 +1846,37 @@ namespace ClassLibraryUno.QUATANO
             }
             return ds;
         }
-        public async static Task LockDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
+        public async static Task<bool> LockDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
             DateTime dtONVIFDevicetime)
         {
             try
             {
                 DoorControlPortClient doorControlClient =
                     new DoorControlPortClient(od.sDoorControlServiceXAddr, sUserName, sPassword, dtONVIFDevicetime);
-                await doorControlClient.LockDoorAsync(sToken);
+                return await doorControlClient.LockDoorAsync(sToken);
             }
             catch (Exception ex)
             {
                 Utility.LogMessageJsonExAsynch("Exception from LockDoorAsync():", ex);
             }
+            return false;
         }
-        public async static Task UnlockDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
+        public async static Task<bool> UnlockDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
             DateTime dtONVIFDevicetime)
         {
             try
             {
                 DoorControlPortClient doorControlClient =
                     new DoorControlPortClient(od.sDoorControlServiceXAddr, sUserName, sPassword, dtONVIFDevicetime);
-                await doorControlClient.UnlockDoorAsync(sToken);
+                return await doorControlClient.UnlockDoorAsync(sToken);
             }
             catch (Exception ex)
             {
                 Utility.LogMessageJsonExAsynch("Exception from LockDoorAsync():", ex);
             }
+            return false;
         }
-        public async static Task LockDownDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
+        public async static Task<bool> LockDownDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
             DateTime dtONVIFDevicetime)
         {
             try
@@ -1885,28 +1889,30 @@ namespace ClassLibraryUno.QUATANO
                 }
                 catch
                 {  }
-                await doorControlClient.LockDownDoorAsync(sToken);
+                return await doorControlClient.LockDownDoorAsync(sToken);
             }
             catch (Exception ex)
             {
                 Utility.LogMessageJsonExAsynch("Exception from LockDownDoorAsync():", ex);
             }
+            return false;
         }
-        public async static Task LockDownReleaseDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
+        public async static Task<bool> LockDownReleaseDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
             DateTime dtONVIFDevicetime)
         {
             try
             {
                 DoorControlPortClient doorControlClient =
                     new DoorControlPortClient(od.sDoorControlServiceXAddr, sUserName, sPassword, dtONVIFDevicetime);
-                await doorControlClient.LockDownReleaseDoorAsync(sToken);
+                return await doorControlClient.LockDownReleaseDoorAsync(sToken);
             }
             catch (Exception ex)
             {
                 Utility.LogMessageJsonExAsynch("Exception from LockDownReleaseDoorAsync():", ex);
             }
+            return false;
         }
-        public async static Task LockOpenDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
+        public async static Task<bool> LockOpenDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
             DateTime dtONVIFDevicetime)
         {
             try
@@ -1919,26 +1925,28 @@ namespace ClassLibraryUno.QUATANO
                 }
                 catch
                 {  }
-                await doorControlClient.LockOpenDoorAsync(sToken);
+                return await doorControlClient.LockOpenDoorAsync(sToken);
             }
             catch (Exception ex)
             {
                 Utility.LogMessageJsonExAsynch("Exception from LockOpenDoorAsync():", ex);
             }
+            return false;
         }
-        public async static Task LockOpenReleaseDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
+        public async static Task<bool> LockOpenReleaseDoorAsync(string sToken, ONVIFDevice od, string sUserName, string sPassword,
             DateTime dtONVIFDevicetime)
         {
             try
             {
                 DoorControlPortClient doorControlClient =
                     new DoorControlPortClient(od.sDoorControlServiceXAddr, sUserName, sPassword, dtONVIFDevicetime);
-                await doorControlClient.LockOpenReleaseDoorAsync(sToken);
+                return await doorControlClient.LockOpenReleaseDoorAsync(sToken);
             }
             catch (Exception ex)
             {
                 Utility.LogMessageJsonExAsynch("Exception from LockOpenReleaseDoorAsync():", ex);
             }
+            return false;
         }
     }
 }
